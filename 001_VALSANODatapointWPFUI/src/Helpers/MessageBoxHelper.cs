@@ -1,0 +1,13 @@
+using System.Windows;
+
+namespace VALSANO.Datapoint.WPFUI.Helpers
+{
+    /// <summary>
+    /// Has no members; the login page shows errors through CustomMessageBox instead.
+    /// </summary>
+    public class MessageBoxHelper
+    {
+
+        
+    }
+}

@@ -1,0 +1,24 @@
+using VALSANO.Datapoint.Domains;
+
+namespace VALSANO.Datapoint.WPFUI.Helpers
+{
+    internal class ViewModelHelpers
+    {
+        /// <summary>
+        /// Unknown application types yield an empty path rather than throwing.
+        /// </summary>
+        public static string ApplicationTypeImagePath(ApplicationType applicationType)
+        {
+            var path = applicationType switch
+            {
+                ApplicationType.Ugyvitel => "/images/ugyvitel.png",
+                ApplicationType.Konyveles => "/images/konyveles.png",
+                ApplicationType.Ber => "/images/ber.png",
+                _ => "",
+            };
+
+
+            return path;
+        }
+    }
+}

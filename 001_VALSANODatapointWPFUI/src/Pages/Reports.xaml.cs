@@ -1,0 +1,35 @@
+using VALSANO.Datapoint.Domains;
+using VALSANO.Datapoint.EntityFramewrork;
+using Microsoft.EntityFrameworkCore;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace VALSANO.Datapoint.WPFUI.Pages
+{
+
+    public partial class Reports : Page
+    {
+
+        public Reports()
+        {
+            InitializeComponent();
+            this.Loaded += Reports_Loaded;
+        
+        }
+
+        private async void Reports_Loaded(object sender, RoutedEventArgs e)
+        {
+            ReportGrid.ItemsSource = null;
+            ProgressRing.Visibility = Visibility.Visible;
+            var grid = ReportGrid;
+
+            // Whole report entities are loaded, so every mapped property becomes a grid column.
+            var data = await Bootstrapper.GetService<DatapointContext>().Reports.ToListAsync();
+
+            grid.ItemsSource = data;
+
+            ProgressRing.Visibility = Visibility.Hidden;
+
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VALSANO.Konyveles.Dapper.RendszerModels;
+public class BerlesinfoImporter
+{
+    public int Id { get; set; }
+    public string? Termekszam { get; set; }
+    public DateTime? Lejaratdatuma { get; set; }
+    public DateTime? Utolsofrissites { get; set; }
+
+}

@@ -1,0 +1,11 @@
+namespace VALSANO.Konyveles.Dapper.RendszerModels;
+public class Engedelycsoportok
+{
+    public int Id { get; set; }
+    public string? Megnevezes { get; set; }
+    public string? Lan2 { get; set; }
+    public string? Lan3 { get; set; }
+    public string? Lan4 { get; set; }
+    public string? Lan5 { get; set; }
+    public string? Lan6 { get; set; }
+}

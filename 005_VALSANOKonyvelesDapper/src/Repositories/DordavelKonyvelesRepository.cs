@@ -1,0 +1,84 @@
+using Dapper;
+using VALSANO.Datapoint.Infrastructure;
+using VALSANO.ServerManager;
+using System.Data.SqlClient;
+
+namespace VALSANO.Konyveles.Dapper.Repositories;
+
+public class DordavelKonyvelesRepository : ICommonRepository
+{
+    private readonly IDatabase database;
+
+    public SqlConnection GetSqlConnection()
+    {
+        return new SqlConnection(database.ConnectionString);
+    }
+
+    // adatbázisszerveren a fő rendszer adatbázis összeállítása
+    public System.Data.IDbConnection MasterDb {
+        get {
+            return database.Server.GetDbConnection(
+                "fok32_rendszer"
+                , null
+                , null
+            );
+        }
+    }
+
+
+    public DordavelKonyvelesRepository(IDatabase database)
+    {
+        this.database = database;
+    }
+
+    public Guid GetDatabaseGuid()
+    {
+        const string sql = "SELECT ERTEK FROM BEALLITASOK where CIM = 'GUID' ";
+        var g = GetSqlConnection().ExecuteScalar<string>(sql);
+        return Guid.ParseExact(g, "N");
+    }
+    public Version GetDatabaseVersion()
+    {
+        const string sql = "SELECT ERTEK FROM BEALLITASOK where CIM = 'Build' ";
+        var g = GetSqlConnection().ExecuteScalar<int>(sql);
+        var version = new Version(1, 0, 1, g);
+        return version;
+    }
+    public string GetCompanyName()
+    {
+        const string sql = "SELECT CEGNEV FROM EVEK WHERE ADATBAZIS = @databaseName";
+        return MasterDb.ExecuteScalar<string>(sql, new { databaseName = database.DatabaseName });
+    }
+    public string GetDatabaseYear()
+    {
+        const string sql = "SELECT EV FROM EVEK WHERE ADATBAZIS = @databaseName";
+        return MasterDb.ExecuteScalar<string>(sql, new { databaseName = database.DatabaseName });
+    }
+    public IEnumerable<string> GetProductNumbers()
+    {
+        const string sql = "SELECT TERMEKSZAM FROM CEGEK";
+        return MasterDb.Query<string>(sql);
+    }
+
+    public string GetTaxNumber()
+    {
+        const string sql = "SELECT ERTEK FROM BEALLITASOK WHERE CIM = 'CégAdatok_Adószám'";
+
+
+        return GetSqlConnection().ExecuteScalar<string>(sql);
+    }
+
+    public bool IsAdminLoginLoginSuccess(string username, string password)
+    {
+
+        if (username != "Rendszergazda")
+            return false;
+        var sha1 = System.Security.Cryptography.SHA1.Create();
+        var bytes = System.Text.Encoding.UTF8.GetBytes(password.ToLower());
+        var hashBytes = sha1.ComputeHash(bytes);
+
+        var passwordHash = BitConverter.ToString(hashBytes).Replace("-", "");
+        const string sql = "SELECT 1 FROM FELHASZNALOK WHERE username = @username and password = @passwordHash";
+        return MasterDb.ExecuteScalar<bool>(sql, new { username = username, passwordHash = passwordHash });
+    }
+}

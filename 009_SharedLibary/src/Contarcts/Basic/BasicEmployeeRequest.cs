@@ -1,0 +1,12 @@
+namespace SharedLibary.Contarcts.Basic
+{
+    /// <summary>
+    /// Lookup of an employee by company and tax number.
+    /// </summary>
+    public class BasicEmployeeRequest
+    {
+        public string CompanyID { get; set; }
+        public string TaxNumber { get; set; }
+
+    }
+}
