@@ -1,6 +1,5 @@
 namespace VALSANO.Ugyvitel.SQLKata.Models;
 
-using VALSANO.ServerManager.Models;
 using System;
 
 /// <summary>

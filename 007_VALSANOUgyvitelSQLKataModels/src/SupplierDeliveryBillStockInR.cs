@@ -1,6 +1,5 @@
 namespace VALSANO.Ugyvitel.SQLKata.Models;
 
-using VALSANO.ServerManager.Models;
 
 /// <summary>
 /// Szállítói szállítólevél készletbevételi kapcsolat.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using VALSANO.Datapoint.Infrastructure;
 using VALSANO.Datapoint.Infrastructure.Attributes;
 using VALSANO.ServerManager;
-using VALSANO.ServerManager.Model;
 
 namespace VALSANO.Konyveles.Dapper.FokonyvModels
 {

@@ -2,7 +2,6 @@ using System;
 using VALSANO.Datapoint.Infrastructure;
 using VALSANO.Datapoint.Infrastructure.Attributes;
 using VALSANO.ServerManager;
-using VALSANO.ServerManager.Model;
 
 namespace VALSANO.Konyveles.Dapper.FokonyvModels
 {

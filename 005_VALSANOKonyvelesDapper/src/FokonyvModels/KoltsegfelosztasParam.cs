@@ -1,7 +1,6 @@
 using VALSANO.Datapoint.Infrastructure;
 using VALSANO.Datapoint.Infrastructure.Attributes;
 using VALSANO.ServerManager;
-using VALSANO.ServerManager.Model;
 
 namespace VALSANO.Konyveles.Dapper.FokonyvModels
 {

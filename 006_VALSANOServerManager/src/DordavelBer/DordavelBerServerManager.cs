@@ -31,7 +31,7 @@ namespace VALSANO.ServerManager.DordavelBer
 
             string selectActiveDatabases = "Select * from EVEK where LATHATO = 1";
             var conn = new SqlConnection(systemConnection.ConnectionString);
-            var evek = conn.Query<EVEK>(selectActiveDatabases, null, null, true);
+            var evek = conn.Query<EVEK>(selectActiveDatabases, (object)null, null, true);
             foreach (var item in evek)
             {
                 result.Add(new DordavelBerDatabase(server, item.Adatbazisnev));

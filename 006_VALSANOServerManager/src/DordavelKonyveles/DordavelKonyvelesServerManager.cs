@@ -28,7 +28,7 @@ namespace VALSANO.ServerManager.DordavelKonyveles
             string selectActiveDatabases = "Select * from EVEK where LATHATO = 1";
             var conn = new System.Data.SqlClient.SqlConnection(systemConnection.ConnectionString);
             // The visible-database filter runs in SQL; Dapper buffers the rows.
-            var evek = conn.Query<Evek>(selectActiveDatabases, null, null, true);
+            var evek = conn.Query<Evek>(selectActiveDatabases, (object)null, null, true);
             foreach (var item in evek)
             {
                 // Lazy: nothing runs until the result is enumerated, then the query runs again on

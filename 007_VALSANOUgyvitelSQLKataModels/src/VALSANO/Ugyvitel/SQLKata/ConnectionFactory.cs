@@ -13,7 +13,7 @@ namespace VALSANO.Ugyvitel.SQLKata
             {
                 case ServerType.Firebird:
                     return new FbConnection(database.ConnectionString);
-                case ServerType.MSSQL:
+                case ServerType.MsSql:
                     return new System.Data.SqlClient.SqlConnection(database.ConnectionString);
                 default:
                     throw new System.Exception("Unsupported server type");
@@ -26,7 +26,7 @@ namespace VALSANO.Ugyvitel.SQLKata
             {
                 case ServerType.Firebird:
                     return new FbCompiler();
-                case ServerType.MSSQL:
+                case ServerType.MsSql:
                     return new SqlServerCompiler();
                 default:
                     throw new System.Exception("Unsupported server type");

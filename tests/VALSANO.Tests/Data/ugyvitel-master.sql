@@ -1,0 +1,10 @@
+-- The invoicing product's master database: the databases its Firebird server offers.
+CREATE TABLE DATABASES (PATH VARCHAR(1000) NOT NULL);
+
+SET TERM ^ ;
+CREATE FUNCTION GETAVAILABLEDATABASES RETURNS BLOB SUB_TYPE 0
+AS
+BEGIN
+  RETURN (SELECT LIST(PATH, '|') FROM DATABASES);
+END^
+SET TERM ; ^
