@@ -8,9 +8,9 @@ public enum ProgramType
     /// Serializers that honour EnumMember write these strings, not the member names.
     /// </summary>
     [EnumMember(Value = "KULCSUGYVITEL")]
-    KULCSUGYVITEL,
+    dordavel_ugyvitel,
     [EnumMember(Value = "KULCSFONYVELES")]
-    KULCSKONYVELES,
+    dordavel_konyveles,
     [EnumMember(Value = "KULCSBER")]
-    KULCSBER
+    dordavel_ber
 }

@@ -19,11 +19,11 @@ namespace VALSANO.Datapoint.Application.Extensions
         public static ApplicationType GetApplicationType(this IDatabase database)
         {
             if (database is DordavelUgyvitelDatabase)
-                return ApplicationType.dordavel_ugyvitel;
+                return ApplicationType.Ugyvitel;
             else if (database is DordavelKonyvelesDatabase)
-                return ApplicationType.dordavel_konyveles;
+                return ApplicationType.Konyveles;
             else if (database is DordavelBerDatabase)
-                return ApplicationType.dordavel_ber;
+                return ApplicationType.Ber;
             else
                 throw new NotImplementedException("Application type not implemented");
         }
@@ -47,11 +47,11 @@ namespace VALSANO.Datapoint.Application.Extensions
         {
             // Each branch works out the type again; any other type throws NotImplementedException
             // from GetApplicationType before the final else is reached.
-            if(database.GetApplicationType() == ApplicationType.dordavel_ugyvitel)
+            if(database.GetApplicationType() == ApplicationType.Ugyvitel)
                 return new DordavelUgyvitelRepository(database);
-            else if (database.GetApplicationType() == ApplicationType.dordavel_konyveles)
+            else if (database.GetApplicationType() == ApplicationType.Konyveles)
                 return new DordavelKonyvelesRepository(database);
-            else if (database.GetApplicationType() == ApplicationType.dordavel_ber)
+            else if (database.GetApplicationType() == ApplicationType.Ber)
                 return new DordavelBerRepository(database);
             else
                 throw new NotImplementedException("DatabaseInfoRepository not implemented");

@@ -47,15 +47,15 @@ namespace VALSANO.Datapoint.Application.Services.Reporters
 
         private IAppReporter CreateAppReporter(Domains.Integration integration)
         {
-            if (integration.ApplicationType == ApplicationType.DordavelUgyvitel)
+            if (integration.ApplicationType == ApplicationType.Ugyvitel)
             {
                 return new DordavelUgyvitelReporter(logger, queryProvider, new DordavelUgyvitelServerManager(), integration);
             }
-            else if (integration.ApplicationType == ApplicationType.DordavelKonyveles)
+            else if (integration.ApplicationType == ApplicationType.Konyveles)
             {
                 return new DordavelKonyvelesReporter(logger, queryProvider, new DordavelKonyvelesServerManager(), integration);
             }
-            else if (integration.ApplicationType == ApplicationType.DordavelBer)
+            else if (integration.ApplicationType == ApplicationType.Ber)
             {
                 return new DordavelBerReporter(logger, queryProvider, new DordavelBerServerManager(), integration);
             }

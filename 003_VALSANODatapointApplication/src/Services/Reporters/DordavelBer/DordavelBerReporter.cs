@@ -37,7 +37,7 @@ namespace VALSANO.Datapoint.Application.Services.Reporters.DordavelBer
 
         private IDatabase CreateDatabaseFromIntegration(Domains.Integration integration)
         {
-            if (integration.ApplicationType != ApplicationType.dordavel_ber)
+            if (integration.ApplicationType != ApplicationType.Ber)
                 throw new Exception("Application type not valid for reporter");
 
             var server = dordavelBerServerManager.CreateServer((ServerType)Enum.Parse(typeof(ServerType), integration.ServerType), integration.Instance);

@@ -37,7 +37,7 @@ namespace VALSANO.Datapoint.Application.Services.Reporters.DordavelKonyveles
 
         private IDatabase CreateDatabaseFromIntegration(Domains.Integration integration)
         {
-            if (integration.ApplicationType != ApplicationType.dordavel_konyveles)
+            if (integration.ApplicationType != ApplicationType.Konyveles)
                 throw new Exception("Application type not valid for reporter");
 
             // Enum.Parse throws on a server type name that does not match a member exactly.

@@ -37,7 +37,7 @@ namespace VALSANO.Datapoint.Application.Services.Reporters.DordavelUgyvitel
 
         private IDatabase CreateDatabaseFromIntegration(Domains.Integration integration)
         {
-            if (integration.ApplicationType != ApplicationType.dordavel_ugyvitel)
+            if (integration.ApplicationType != ApplicationType.Ugyvitel)
                 throw new Exception("Application type not valid for reporter");
 
             // Enum.Parse is case-sensitive here and throws on a server type name it does not know.
