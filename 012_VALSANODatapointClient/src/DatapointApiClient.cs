@@ -1,6 +1,7 @@
-using System.Net.Http.Json;
-using System.Text.Json;
-using System.Text.Json.Serialization;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using VALSANO.Datapoint.Domains;
 
 namespace VALSANO.Datapoint.Client;
 
@@ -10,10 +11,8 @@ namespace VALSANO.Datapoint.Client;
 /// </summary>
 public class DatapointApiClient
 {
-    private static readonly JsonSerializerOptions JsonOptions = new(JsonSerializerDefaults.Web)
-    {
-        Converters = { new JsonStringEnumConverter() }
-    };
+    // Enums travel as their names, or as their EnumMember values where they have them.
+    private static readonly JsonSerializerSettings JsonSettings = new() { Converters = { new StringEnumConverter() } };
 
     private readonly HttpClient httpClient;
 
@@ -34,7 +33,7 @@ public class DatapointApiClient
     public Task AdatpontcollectUpdatedatesAsync(Guid databaseInfoId, UpToDateDataDtoV1 upToDateData) =>
         SendAsync<object>(HttpMethod.Post, $"api/adatpontcollect/updatedates/{databaseInfoId}", upToDateData);
 
-    public Task<ICollection<DatabaseInfoDto>> ApiServiceDatabaseInfosAsync(ProgramType programType, int? year, Guid databaseGuid) =>
+    public Task<ICollection<DatabaseInfoDto>> ApiServiceDatabaseInfosAsync(Client.ProgramType programType, int? year, Guid databaseGuid) =>
         SendAsync<ICollection<DatabaseInfoDto>>(HttpMethod.Get, $"api/service/databaseinfos?programType={programType}&databaseGuid={databaseGuid}" + (year.HasValue ? $"&year={year}" : ""));
 
     public Task<DatabaseInfoDto> ApiServiceDatabaseInfoCreateAsync(CreateDatabaseInfoDto databaseInfo) =>
@@ -52,19 +51,25 @@ public class DatapointApiClient
     public Task<UserDto> ApiUsersAsync(Guid id) =>
         SendAsync<UserDto>(HttpMethod.Get, $"api/users/{id}");
 
+    /// <summary>
+    /// The query definitions the reporting service runs.
+    /// </summary>
+    public Task<ICollection<DatapointQuery>> ApiServiceQueriesAsync() =>
+        SendAsync<ICollection<DatapointQuery>>(HttpMethod.Get, "api/service/queries");
+
     public Task ApiServiceInviteAsync(GuestAccessInvitationDto invitation) =>
         SendAsync<object>(HttpMethod.Post, "api/service/invite", invitation);
 
     private async Task<T> SendAsync<T>(HttpMethod method, string uri, object body = null)
     {
         using var request = new HttpRequestMessage(method, uri);
-        if (body != null) request.Content = JsonContent.Create(body, body.GetType(), options: JsonOptions);
+        if (body != null) request.Content = new StringContent(JsonConvert.SerializeObject(body, JsonSettings), Encoding.UTF8, "application/json");
 
         using var response = await httpClient.SendAsync(request);
         var text = await response.Content.ReadAsStringAsync();
         if (!response.IsSuccessStatusCode)
             throw new ApiException($"The Datapoint API answered {(int)response.StatusCode}.", (int)response.StatusCode, text);
 
-        return typeof(T) == typeof(object) || text.Length == 0 ? default : JsonSerializer.Deserialize<T>(text, JsonOptions);
+        return typeof(T) == typeof(object) || text.Length == 0 ? default : JsonConvert.DeserializeObject<T>(text, JsonSettings);
     }
 }

@@ -1,6 +1,7 @@
 // Stands in for the Datapoint API: an in-memory server on the routes the client calls. It issues
 // API keys and checks them at authenticate, returns tokens, stores the data written and the
-// up-to-date dates, keeps guest accesses and users, and finds database infos. Creating a database
+// up-to-date dates, keeps guest accesses and users, finds database infos and serves the query
+// definitions of its seed file. Creating a database
 // info is where the real service checks the customer's licence: this one always refuses it.
 using System.Collections.Concurrent;
 using System.Text.Json;
@@ -14,6 +15,11 @@ public class DatapointApiSeed
 {
     public List<DatabaseInfoDto> DatabaseInfos { get; set; } = [];
     public List<UserDto> Users { get; set; } = [];
+
+    /// <summary>
+    /// Served as written: the client reads them as the local store's query definitions.
+    /// </summary>
+    public List<JsonElement> Queries { get; set; } = [];
 }
 
 /// <summary>
@@ -23,6 +29,7 @@ public class DatapointApiStore
 {
     public ConcurrentDictionary<Guid, DatabaseInfoDto> DatabaseInfos { get; } = new();
     public ConcurrentDictionary<Guid, UserDto> Users { get; } = new();
+    public List<JsonElement> Queries { get; set; } = [];
     public ConcurrentDictionary<string, Guid> ApiKeys { get; } = new();
     public ConcurrentDictionary<string, string> Tokens { get; } = new();
     public ConcurrentDictionary<Guid, GuestAccess> GuestAccesses { get; } = new();
@@ -45,6 +52,7 @@ public static class DatapointApiServer
             var seed = JsonSerializer.Deserialize<DatapointApiSeed>(File.ReadAllText(seedFile), SeedJsonOptions);
             foreach (var info in seed.DatabaseInfos) store.DatabaseInfos[info.Id] = info;
             foreach (var seedUser in seed.Users) store.Users[seedUser.Id] = seedUser;
+            store.Queries = seed.Queries;
         }
         builder.Services.AddSingleton(store);
 
@@ -61,6 +69,8 @@ public static class DatapointApiServer
             store.Tokens[token] = apiKey.Value;
             return Results.Ok(new ValueDto { Value = token });
         });
+
+        app.MapGet("api/service/queries", () => store.Queries);
 
         user.MapPost("service/apikey/{databaseIdentityId:guid}", (Guid databaseIdentityId) =>
         {

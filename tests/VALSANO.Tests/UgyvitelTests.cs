@@ -33,7 +33,7 @@ public class UgyvitelTests(FirebirdFixture firebird)
         Assert.Equal("Példa Kft.", repository.GetCompanyName());
         Assert.Equal("12345678-2-42", repository.GetTaxNumber());
         Assert.Equal(Guid.Parse("5b0c2a8e-3f4d-4e8a-9a55-2d7c1e6f9b10"), repository.GetDatabaseGuid());
-        Assert.Equal(new Version(4, 12, 0, 1234), repository.GetDatabaseVersion());
+        Assert.Equal(new Version(21, 11, 1171), repository.GetDatabaseVersion());
         Assert.Equal(["KU-1001", "KU-1002"], repository.GetProductNumbers().Order());
         Assert.Null(repository.GetDatabaseYear());
         Assert.True(((IDordavelUgyvitelRepository)repository).IsDatapointActivated());
