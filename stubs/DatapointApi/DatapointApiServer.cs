@@ -1,8 +1,8 @@
 // Stands in for the Datapoint API: an in-memory server on the routes the client calls. It issues
 // API keys and checks them at authenticate, returns tokens, stores the data written and the
 // up-to-date dates, keeps guest accesses and users, finds database infos and serves the query
-// definitions of its seed file. Creating a database
-// info is where the real service checks the customer's licence: this one always refuses it.
+// definitions of its seed file. Creating a database info is where the real service checks the
+// customer's licence: this one always refuses it.
 using System.Collections.Concurrent;
 using System.Text.Json;
 using System.Text.Json.Serialization;
