@@ -1,8 +1,10 @@
 using Microsoft.AspNetCore.SignalR.Client;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Options;
-using Pribetor.EntityFramework;
-using Pribetor.EntityFramework.Models;
+using Salarify.EntityFramework;
+using Salarify.EntityFramework.Models;
+using SharedLibary.Enums;
+using SharedLibary.Models;
 using GarveZa.Options;
 using GarveZa.Services;
 using System.Collections.Concurrent;
@@ -17,12 +19,12 @@ namespace GarveZa
     public class Worker : BackgroundService
     {
         private readonly PribetorOptions _pribetorOptions;
-        private readonly PribetorDbContext _pribetorDbContext;
+        private readonly SalarifyDbContext _pribetorDbContext;
         public ILogger _logger { get; set; }
 
         public Worker(
             ILogger<Worker> logger,
-            IDbContextFactory<PribetorDbContext> dbContextFactory,
+            IDbContextFactory<SalarifyDbContext> dbContextFactory,
             IConfiguration configuration)
         {
             _logger = logger;
@@ -182,9 +184,9 @@ namespace GarveZa
         /// Keyed by RowKey, this holds requests in progress so that the poll and a hub notice
         /// arriving together do not handle the same request twice.
         /// </summary>
-        private readonly ConcurrentDictionary<string, RequestEntityDto> processingRequests = new ConcurrentDictionary<string, RequestEntityDto>();
+        private readonly ConcurrentDictionary<string, RequestEntity> processingRequests = new ConcurrentDictionary<string, RequestEntity>();
         private async Task HandlePribetorMessageAsync(
-            RequestEntityDto requestEntity,
+            RequestEntity requestEntity,
             Company company,
             PribetorClient pribetorClient)
         {
@@ -205,7 +207,7 @@ namespace GarveZa
 
                 var requestHandler = new PribetorRequestHandler(company, pribetorClient);
 
-                if (requestEntity.Type == PribetorMessageType.Verify)
+                if (requestEntity.Type == PribetorMessageType.Basic)
                 {
                     await requestHandler.Verify(requestEntity);
                 }

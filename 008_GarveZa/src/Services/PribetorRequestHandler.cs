@@ -2,7 +2,8 @@ using Newtonsoft.Json;
 using SharedLibary.Contarcts.Basic;
 using SharedLibary.Models;
 using System.Data.SqlClient;
-using Pribetor.EntityFramework.Models;
+using Salarify.EntityFramework.Models;
+using SharedLibary.Enums;
 
 namespace GarveZa.Services
 {
@@ -30,7 +31,7 @@ namespace GarveZa.Services
             this.pribetorClient = pribetorClient;
         }
 
-        public async Task<bool> Verify(RequestEntityDto requestEntity)
+        public async Task<bool> Verify(RequestEntity requestEntity)
         {
             try
             {
@@ -93,7 +94,7 @@ namespace GarveZa.Services
         /// Builds the same response as Verify but without deductions or the detailed income
         /// history.
         /// </summary>
-        public async Task<bool> Pay(RequestEntityDto requestEntity)
+        public async Task<bool> Pay(RequestEntity requestEntity)
         {
             try
             {
@@ -144,7 +145,7 @@ namespace GarveZa.Services
         /// Books the advance in the current-year database; when it succeeds the message is sent
         /// back as Done with its Response unchanged.
         /// </summary>
-        public async void DoAdvancedPayment(RequestEntityDto requestEntity)
+        public async void DoAdvancedPayment(RequestEntity requestEntity)
         {
             try
             {
