@@ -1,5 +1,4 @@
 using VALSANO.Datapoint.WPFUI.Pages;
-using VALSANO.Datapoint.WPFUI.Pages.Dordavel;
 using VALSANO.Datapoint.WPFUI.Services;
 using VALSANO.Datapoint.WPFUI.UserControls;
 using Microsoft.Identity.Client;

@@ -23,6 +23,7 @@ using Microsoft.EntityFrameworkCore;
 using VALSANO.Datapoint.EntityFramewrork;
 using VALSANO.Datapoint.WPFUI.Resources.Localization;
 using System.Security.Cryptography;
+using ProgramType = VALSANO.Datapoint.Client.ProgramType;
 
 namespace VALSANO.Datapoint.WPFUI.Pages
 {

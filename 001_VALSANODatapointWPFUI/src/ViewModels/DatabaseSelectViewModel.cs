@@ -12,14 +12,14 @@ public class DatabaseSelectViewModel : ObservableObject
 	public ApplicationType ApplicationType { get; set; }
 
 	/// <summary>
-	/// Any ApplicationType other than KU, HK or BER throws when this name is read, for example
+	/// Any ApplicationType other than Ugyvitel, Konyveles or Ber throws when this name is read, for example
 	/// during binding.
 	/// </summary>
 	public string ApplicationTypeName => ApplicationType switch
 	{
-		ApplicationType.KU => "Dordavel Ügyvitel",
-		ApplicationType.HK => "Főkönyv",
-		ApplicationType.BER => "Dordavel-Bér",
+		ApplicationType.Ugyvitel => "Dordavel Ügyvitel",
+		ApplicationType.Konyveles => "Főkönyv",
+		ApplicationType.Ber => "Dordavel-Bér",
 		_ => throw new NotImplementedException()
 	};
 

@@ -1,5 +1,4 @@
 using CommunityToolkit.Mvvm.ComponentModel;
-using VALSANO.Datapoint.Application.Data;
 using VALSANO.Datapoint.Domains;
 using VALSANO.Datapoint.WPFUI.Helpers;
 using CommunityToolkit.Mvvm.Input;

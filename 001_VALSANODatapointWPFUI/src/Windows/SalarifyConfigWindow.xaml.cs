@@ -1,6 +1,5 @@
 using Salarify.EntityFramework;
 using Microsoft.EntityFrameworkCore;
-using VALSANO.Datapoint.Application.Data;
 using Salarify.EntityFramework.Models;
 using VALSANO.Datapoint.Application.Services;
 using VALSANO.Datapoint.Domains;
@@ -42,7 +41,7 @@ public partial class SalarifyConfigWindow
 	{
 		var cacheValue = await databasesCacheProvider.GetCacheAsync();
 		// Only BER databases are offered as hosts and database names.
-		berDatabases = cacheValue.Value.Where(x => x.ApplicationType == ApplicationType.BER);
+		berDatabases = cacheValue.Value.Where(x => x.ApplicationType == ApplicationType.Ber);
 		// Each host is listed once, even if it holds several databases; both year pickers share
 		// this list.
 		var hosts = berDatabases.DistinctBy(x => x.Host).Select(x => x.Host);
