@@ -1,4 +1,5 @@
 using System.Collections.Concurrent;
+using System.Net.Http.Json;
 using System.Security.Cryptography;
 using System.Text;
 using GarveZa;
@@ -12,7 +13,6 @@ using PribetorApi;
 using Salarify.EntityFramework;
 using Salarify.EntityFramework.Models;
 using SharedLibary.Enums;
-using SharedLibary.Models;
 
 namespace VALSANO.Tests;
 
@@ -45,9 +45,9 @@ public class PayrollWorkerTests : IAsyncLifetime
     public async Task AnswersTheMessagesOfTheFirstPass()
     {
         AddCompany("CEG-1", "kulcs-1");
-        var withoutTaxNumber = Queue("CEG-1", PribetorMessageType.Basic, "{\"CompanyID\":\"CEG-1\"}");
-        var empty = Queue("CEG-1", PribetorMessageType.Basic, "");
-        var withTaxNumber = Queue("CEG-1", PribetorMessageType.Basic, "{\"CompanyID\":\"CEG-1\",\"TaxNumber\":\"8412345678\"}");
+        var withoutTaxNumber = await QueueAsync("CEG-1", PribetorMessageType.Basic, "{\"CompanyID\":\"CEG-1\"}");
+        var empty = await QueueAsync("CEG-1", PribetorMessageType.Basic, "");
+        var withTaxNumber = await QueueAsync("CEG-1", PribetorMessageType.Basic, "{\"CompanyID\":\"CEG-1\",\"TaxNumber\":\"8412345678\"}");
 
         await StartWorkerAsync();
 
@@ -66,7 +66,7 @@ public class PayrollWorkerTests : IAsyncLifetime
         await WaitUntilAsync(() => Store.Tokens.Values.Contains("CEG-1"));
         await Task.Delay(500);
 
-        var message = Queue("CEG-1", PribetorMessageType.Payroll, "{\"CompanyID\":\"CEG-1\"}");
+        var message = await QueueAsync("CEG-1", PribetorMessageType.Payroll, "{\"CompanyID\":\"CEG-1\"}");
 
         await WaitUntilAsync(() => Store.Messages[message].Status != Status.Created, TimeSpan.FromSeconds(20));
         Assert.Equal("Error parsing BasicEmployeeRequest message data", Store.Messages[message].Response);
@@ -77,8 +77,8 @@ public class PayrollWorkerTests : IAsyncLifetime
     {
         AddCompany("CEG-2", "rossz-kulcs");
         AddCompany("CEG-1", "kulcs-1");
-        var message = Queue("CEG-1", PribetorMessageType.Basic, "{\"CompanyID\":\"CEG-1\"}");
-        var other = Queue("CEG-2", PribetorMessageType.Basic, "{\"CompanyID\":\"CEG-2\"}");
+        var message = await QueueAsync("CEG-1", PribetorMessageType.Basic, "{\"CompanyID\":\"CEG-1\"}");
+        var other = await QueueAsync("CEG-2", PribetorMessageType.Basic, "{\"CompanyID\":\"CEG-2\"}");
 
         await StartWorkerAsync();
 
@@ -107,22 +107,14 @@ public class PayrollWorkerTests : IAsyncLifetime
         store.SaveChanges();
     }
 
-    private string Queue(string companyId, PribetorMessageType type, string data)
+    /// <summary>
+    /// Queues a message as the requesting side does; returns its RowKey.
+    /// </summary>
+    private async Task<string> QueueAsync(string companyId, PribetorMessageType type, string data)
     {
-        var message = new RequestEntity
-        {
-            PartitionKey = companyId, RowKey = Guid.NewGuid().ToString("N"), Timestamp = DateTimeOffset.UtcNow,
-            Type = type, Data = data, Status = Status.Created
-        };
-        if (worker == null)
-        {
-            Store.Messages[message.RowKey] = message;
-            return message.RowKey;
-        }
         using var http = new HttpClient();
-        var response = http.PostAsync($"{api.Urls.First()}/api/requests/{companyId}",
-            new StringContent($"{{\"type\":{(int)type},\"data\":{System.Text.Json.JsonSerializer.Serialize(data)}}}", Encoding.UTF8, "application/json")).Result;
-        return System.Text.Json.JsonSerializer.Deserialize<string>(response.EnsureSuccessStatusCode().Content.ReadAsStringAsync().Result);
+        var response = await http.PostAsJsonAsync($"{api.Urls.First()}/api/requests/{companyId}", new QueuedRequest(type, data));
+        return await response.EnsureSuccessStatusCode().Content.ReadFromJsonAsync<string>();
     }
 
     private async Task StartWorkerAsync()
