@@ -128,6 +128,16 @@ namespace VALSANO.Datapoint.WPFUI.Pages
             dialgoProvider.ShowDialog(invitationUC);
         }
 
+        /// <summary>
+        /// A left click opens the button's menu, as a right click does.
+        /// </summary>
+        private void AddButton_Click(object sender, RoutedEventArgs e)
+        {
+            var menu = ((FrameworkElement)sender).ContextMenu;
+            menu.PlacementTarget = (UIElement)sender;
+            menu.IsOpen = true;
+        }
+
         private async void DatabaseSelectButton_Click(object sender, RoutedEventArgs e)
         {
             var dialog = new DatabaseSelectWindow();
