@@ -66,8 +66,8 @@ namespace VALSANO.Datapoint.WPFUI
                  .AddJsonFile("appsettings.json", false, true)
                  .Build();
 
-            // Value is null when argument parsing fails, and that null is what gets registered as
-            // the options instance.
+            // Value is null when argument parsing fails; empty options, which narrow nothing, are
+            // registered then.
             var datapointOptions = CommandLine.Parser.Default.ParseArguments<DatapointOptions>(args).Value;
 
             // Copied before the MSAL client is registered so the authority and account lookups use
@@ -117,7 +117,7 @@ namespace VALSANO.Datapoint.WPFUI
             builder.RegisterType<DialogProvider>().SingleInstance();
             builder.RegisterType<UserHandler>().SingleInstance();
 
-            builder.Register(c => datapointOptions).SingleInstance();
+            builder.Register(c => datapointOptions ?? new DatapointOptions()).SingleInstance();
             // One shared client; the bearer token set on its default headers applies to every
             // later request through it.
             builder.Register(c => new HttpClient { BaseAddress = new Uri(ApiBaseUrl) }).SingleInstance();
