@@ -19,7 +19,7 @@ namespace GarveZa
     public class Worker : BackgroundService
     {
         private readonly PribetorOptions _pribetorOptions;
-        private readonly SalarifyDbContext _pribetorDbContext;
+        private readonly IDbContextFactory<SalarifyDbContext> _dbContextFactory;
         public ILogger _logger { get; set; }
 
         public Worker(
@@ -28,9 +28,8 @@ namespace GarveZa
             IConfiguration configuration)
         {
             _logger = logger;
-            // One context is created for the service's whole lifetime and shared by the loop and
-            // the hub callbacks.
-            _pribetorDbContext = dbContextFactory.CreateDbContext();
+            // Each read takes a context of its own, since the loop and the hub callbacks run at once.
+            _dbContextFactory = dbContextFactory;
             _pribetorOptions = new PribetorOptions();
             // Binds from the configuration root, so BaseUrl, SubscriptionKey and MasterApiKey are
             // read as top-level keys.
@@ -40,12 +39,16 @@ namespace GarveZa
         protected override async Task ExecuteAsync(CancellationToken stoppingToken)
         {
             if (string.IsNullOrWhiteSpace(_pribetorOptions.BaseUrl))
+            {
                 await StopAsync(stoppingToken);
+                return;
+            }
             
             
             // Migrations are applied before any Companies query so that the table exists on first
             // start.
-            _pribetorDbContext.Database.Migrate();
+            using (var pribetorDbContext = _dbContextFactory.CreateDbContext())
+                pribetorDbContext.Database.Migrate();
             HubConnection? connection = null;
             try
             {
@@ -54,7 +57,6 @@ namespace GarveZa
             catch (Exception ex)
             {
                 _logger.LogError(ex, "Hub connection failed!");
-                await StopAsync(stoppingToken);
             }
 
             // The minute poll runs even when the hub is down, so messages are still picked up
@@ -65,7 +67,7 @@ namespace GarveZa
                 // last pass receive live notices.
                 await SubscribeCompanies(connection);
 
-                var companies = _pribetorDbContext.Companies.ToList();
+                var companies = GetCompanies();
                 foreach(var company in companies)
                 {
                     await ProcessCompanyMessagesAsync(company);
@@ -93,7 +95,7 @@ namespace GarveZa
             // subscribes again.
             connection.Reconnected += async (a) =>
             {
-                var companies = _pribetorDbContext.Companies.ToList();
+                var companies = GetCompanies();
                 await SubscribeCompanies(connection);
             };
                 
@@ -103,7 +105,7 @@ namespace GarveZa
                 .On("RequestReceived",
                     async (object? message) =>
                     {
-                        var companies = _pribetorDbContext.Companies.ToList();
+                        var companies = GetCompanies();
                         _logger.LogInformation("RequestReceived companyId: " + message);
                         var companyId = message.ToString();
                         var company = companies.FirstOrDefault(x => x.CompanyId == companyId);
@@ -128,6 +130,12 @@ namespace GarveZa
         }
             
 
+        private List<Company> GetCompanies()
+        {
+            using var pribetorDbContext = _dbContextFactory.CreateDbContext();
+            return pribetorDbContext.Companies.ToList();
+        }
+
         private async Task SubscribeCompanies(HubConnection connection)
         {
             try
@@ -137,7 +145,7 @@ namespace GarveZa
                 if (connection == null)
                     return;
 
-                var companies = _pribetorDbContext.Companies.ToList();
+                var companies = GetCompanies();
                 foreach (var item in companies)
                 {
                     // A failure for one company skips the companies after it until the next pass.
@@ -163,7 +171,7 @@ namespace GarveZa
                     return;
                 }
 
-                PribetorClient pribetorClient = await CreatePribetorClientForCompanyAsync(company);
+                using PribetorClient pribetorClient = await CreatePribetorClientForCompanyAsync(company);
 
                 var requestEntities = await pribetorClient.MessagesAllAsync();
                 foreach (var requestEntity in requestEntities)
@@ -200,9 +208,10 @@ namespace GarveZa
                 }
                 else
                 {
+                    // The loser of a race with another pass leaves the key to the winner.
                     var added = processingRequests.TryAdd(requestEntity.RowKey, requestEntity);
                     if (!added)
-                        throw new Exception("processingRequests.TryAdd failed!");
+                        return;
                 }
 
                 var requestHandler = new PribetorRequestHandler(company, pribetorClient);
@@ -217,7 +226,7 @@ namespace GarveZa
                 }
                 else if (requestEntity.Type == PribetorMessageType.Advance)
                 {
-                    requestHandler.DoAdvancedPayment(requestEntity);
+                    await requestHandler.DoAdvancedPayment(requestEntity);
                 }
             }
             catch (Exception ex)
@@ -233,7 +242,7 @@ namespace GarveZa
         private async Task<PribetorClient> CreatePribetorClientForCompanyAsync(Company company)
         {
             HttpClient baseHttpClient = CreateBeseHttpClient();
-            var pribetorClient = new PribetorClient(_pribetorOptions.BaseUrl, baseHttpClient);
+            using var pribetorClient = new PribetorClient(_pribetorOptions.BaseUrl, baseHttpClient);
             // ServiceToken holds the API key encrypted with DPAPI at machine scope, so it can only
             // be decrypted on the machine that encrypted it.
             var apikey = System.Text.Encoding.ASCII.GetString(ProtectedData.Unprotect(company.ServiceToken, null, DataProtectionScope.LocalMachine));

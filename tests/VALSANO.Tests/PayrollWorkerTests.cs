@@ -28,6 +28,7 @@ public class PayrollWorkerTests : IAsyncLifetime
     private readonly ConcurrentQueue<string> errors = new();
     private WebApplication api;
     private IHost worker;
+    private bool hubDown;
 
     private PribetorApiStore Store => api.Services.GetRequiredService<PribetorApiStore>();
 
@@ -36,6 +37,11 @@ public class PayrollWorkerTests : IAsyncLifetime
         api = PribetorApiServer.Create(["--urls", "http://127.0.0.1:0",
             "--Companies:0:CompanyId=CEG-1", "--Companies:0:ApiKey=kulcs-1",
             "--Companies:1:CompanyId=CEG-2", "--Companies:1:ApiKey=kulcs-2"]);
+        api.Use(async (context, next) =>
+        {
+            if (hubDown && context.Request.Path.StartsWithSegments("/pribetorHub")) context.Response.StatusCode = 503;
+            else await next();
+        });
         await api.StartAsync();
         using var store = CreateStore();
         store.Database.Migrate();
@@ -86,6 +92,38 @@ public class PayrollWorkerTests : IAsyncLifetime
         Assert.Equal(Status.Failed, Store.Messages[message].Status);
         Assert.Equal(Status.Created, Store.Messages[other].Status);
         Assert.Contains(errors, x => x.Contains("401"));
+    }
+
+    [Fact]
+    public async Task TheMinutePollRunsWhenTheHubIsDown()
+    {
+        hubDown = true;
+        AddCompany("CEG-1", "kulcs-1");
+        var message = await QueueAsync("CEG-1", PribetorMessageType.Basic, "{\"CompanyID\":\"CEG-1\"}");
+
+        await StartWorkerAsync();
+
+        await WaitUntilAsync(() => Store.Messages[message].Status != Status.Created);
+        Assert.Equal("Error parsing BasicEmployeeRequest message data", Store.Messages[message].Response);
+        Assert.Contains(errors, x => x.StartsWith("Hub connection failed!"));
+    }
+
+    [Fact]
+    public async Task AnApiKeyMendedInTheStoreIsUsedByTheNextNotice()
+    {
+        AddCompany("CEG-1", "rossz-kulcs");
+        await StartWorkerAsync();
+        await WaitUntilAsync(() => errors.Any(x => x.Contains("401")));
+        using (var store = CreateStore())
+        {
+            store.Companies.Single().ServiceToken = ProtectedData.Protect(Encoding.ASCII.GetBytes("kulcs-1"), null, DataProtectionScope.CurrentUser);
+            store.SaveChanges();
+        }
+
+        var message = await QueueAsync("CEG-1", PribetorMessageType.Basic, "{\"CompanyID\":\"CEG-1\"}");
+
+        await WaitUntilAsync(() => Store.Messages[message].Status != Status.Created, TimeSpan.FromSeconds(20));
+        Assert.Equal("Error parsing BasicEmployeeRequest message data", Store.Messages[message].Response);
     }
 
     private SalarifyDbContext CreateStore() =>

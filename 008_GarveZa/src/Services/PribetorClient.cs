@@ -13,7 +13,7 @@ namespace GarveZa.Services
     /// Client of the payroll request API: JSON over the HttpClient it is given, whose default
     /// headers carry the subscription keys and, after login, the bearer token.
     /// </summary>
-    public class PribetorClient
+    public class PribetorClient : IDisposable
     {
         private readonly string baseUrl;
         private readonly HttpClient httpClient;
@@ -50,5 +50,7 @@ namespace GarveZa.Services
             var response = await httpClient.PutAsJsonAsync(baseUrl + "api/messages", message);
             response.EnsureSuccessStatusCode();
         }
+
+        public void Dispose() => httpClient.Dispose();
     }
 }

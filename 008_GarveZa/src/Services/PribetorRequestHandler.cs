@@ -145,7 +145,7 @@ namespace GarveZa.Services
         /// Books the advance in the current-year database; when it succeeds the message is sent
         /// back as Done with its Response unchanged.
         /// </summary>
-        public async void DoAdvancedPayment(RequestEntity requestEntity)
+        public async Task DoAdvancedPayment(RequestEntity requestEntity)
         {
             try
             {
@@ -180,18 +180,19 @@ namespace GarveZa.Services
             {
                 return null;
             }
-            else if (restOfNeededDataMonthNumber < 0 && actualDetailedIncome.Count >= neededDataMonth)
+            else if (restOfNeededDataMonthNumber < 0 && actualDetailedIncome?.Count >= neededDataMonth)
             {
                 return actualDetailedIncome;
             }
 
             // When the value is negative, the filter threshold is above 12, so no previous-year
             // rows are selected.
-            var prevSelectedDetailedIncomeData = prevDetailedIncome.Where(x => x.Date.Value.Month > (12 - restOfNeededDataMonthNumber))
+            var prevSelectedDetailedIncomeData = prevDetailedIncome?.Where(x => x.Date.Value.Month > (12 - restOfNeededDataMonthNumber))
                 .ToList();
 
             if (prevSelectedDetailedIncomeData != null)
             {
+                actualDetailedIncome ??= [];
                 actualDetailedIncome.AddRange(prevSelectedDetailedIncomeData);
             }
 
