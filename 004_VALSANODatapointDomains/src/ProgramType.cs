@@ -9,7 +9,7 @@ public enum ProgramType
     /// </summary>
     [EnumMember(Value = "KULCSUGYVITEL")]
     dordavel_ugyvitel,
-    [EnumMember(Value = "KULCSFONYVELES")]
+    [EnumMember(Value = "KULCSKONYVELES")]
     dordavel_konyveles,
     [EnumMember(Value = "KULCSBER")]
     dordavel_ber

@@ -29,25 +29,28 @@ public class ReportingServiceTests(FirebirdFixture firebird) : IAsyncLifetime
 
         await service.ReportAsync();
 
-        Assert.Equal([(1, ProgramType.dordavel_ugyvitel), (2, ProgramType.dordavel_ugyvitel), (3, ProgramType.dordavel_ber)],
+        Assert.Equal([(1, ProgramType.dordavel_ugyvitel), (2, ProgramType.dordavel_ugyvitel), (3, ProgramType.dordavel_ber),
+            (4, ProgramType.dordavel_ugyvitel), (5, ProgramType.dordavel_konyveles)],
             context.Queries.OrderBy(x => x.DataType).AsEnumerable().Select(x => (x.DataType, x.ProgramType)));
         var sent = api.Store.Data.ToList();
-        Assert.Equal([1, 2], sent.Select(x => x.DataType.Value).Order());
+        Assert.Equal([1, 2, 4], sent.Select(x => x.DataType.Value).Order());
         var count = sent.Single(x => x.DataType == 1);
         Assert.Equal(("Vevők száma", 2m, "db"), (count.Name, count.Value.Value, count.Mee));
         var table = sent.Single(x => x.DataType == 2);
         Assert.Equal(["Name", "Balance"], table.Headers);
         Assert.Equal([["Alfa Bt.", "1500"], ["Béta Zrt.", "-200"]], table.Values);
         Assert.Equal(1300m, table.Value);
+        Assert.Null(sent.Single(x => x.DataType == 4).Value);
         Assert.All(sent, x => Assert.Equal("21.11.1171", x.DatabaseVersion));
-        Assert.Equal(["2", "[[\"Alfa Bt.\",\"1500\"],[\"Béta Zrt.\",\"-200\"]]"], context.Reports.OrderBy(x => x.DataType).Select(x => x.ReportValue));
+        Assert.Equal(["2", "[[\"Alfa Bt.\",\"1500\"],[\"Béta Zrt.\",\"-200\"]]", ""], context.Reports.OrderBy(x => x.DataType).Select(x => x.ReportValue));
         Assert.All(context.Reports, x => Assert.Equal(default, x.UpdatedAt));
 
         await service.ReportAsync();
 
-        Assert.Equal(2, api.Store.Data.Count);
+        Assert.Equal(3, api.Store.Data.Count);
         Assert.True(api.Store.UpToDate.ContainsKey((DatapointApiFixture.DatabaseInfoId, 1)));
         Assert.True(api.Store.UpToDate.ContainsKey((DatapointApiFixture.DatabaseInfoId, 2)));
+        Assert.True(api.Store.UpToDate.ContainsKey((DatapointApiFixture.DatabaseInfoId, 4)));
         Assert.All(context.Reports, x => Assert.NotEqual(default, x.UpdatedAt));
 
         var connectionString = firebird.Server.GetDbConnectionString(firebird.CompanyDatabase);
@@ -61,7 +64,7 @@ public class ReportingServiceTests(FirebirdFixture firebird) : IAsyncLifetime
             FirebirdFixture.Execute(connectionString, "UPDATE \"Customer\" SET \"Balance\" = -200 WHERE \"Id\" = 2");
         }
 
-        var resent = Assert.Single(api.Store.Data.Skip(2));
+        var resent = Assert.Single(api.Store.Data.Skip(3));
         Assert.Equal(2, resent.DataType);
         Assert.Equal(1500m, resent.Value);
         Assert.Equal("[[\"Alfa Bt.\",\"1500\"],[\"Béta Zrt.\",\"0\"]]", context.Reports.Single(x => x.DataType == 2).ReportValue);
@@ -78,7 +81,7 @@ public class ReportingServiceTests(FirebirdFixture firebird) : IAsyncLifetime
 
         Assert.Contains(log.Events, x => x.Level == LogEventLevel.Error && x.Exception != null
             && x.RenderMessage().Contains("MISSING.KSFDB"));
-        Assert.Equal(2, api.Store.Data.Count(x => x.DatabaseInfoId == DatapointApiFixture.DatabaseInfoId));
+        Assert.Equal(3, api.Store.Data.Count(x => x.DatabaseInfoId == DatapointApiFixture.DatabaseInfoId));
         Assert.DoesNotContain(api.Store.Data, x => x.DatabaseInfoId == SecondDatabaseInfoId);
         Assert.DoesNotContain(context.Reports, x => x.DatabaseInfoId == SecondDatabaseInfoId);
     }

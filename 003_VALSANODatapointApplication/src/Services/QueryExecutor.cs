@@ -50,17 +50,17 @@ namespace VALSANO.Datapoint.Application.Services
 
         /// <summary>
         /// Dapper opens a closed connection for the call and closes it again; the results are
-        /// buffered before returning.
+        /// buffered before returning, so the connection is disposed here.
         /// </summary>
         public IEnumerable<T> ExecuteQuery<T>(string query)
         {
-            var dbConnection = GetDbConnection();
+            using var dbConnection = GetDbConnection();
             return dbConnection.Query<T>(query);
         }
 
         public T ExecuteScalar<T>(string query)
         {
-            var dbConnection = GetDbConnection();
+            using var dbConnection = GetDbConnection();
             return dbConnection.ExecuteScalar<T>(query);
         }
 

@@ -144,10 +144,11 @@ namespace VALSANO.Datapoint.Application.Services.Reporters
         {
             return new DataV1
             {
-                Mee = result.Mee,
-                Name = result.Name,
+                // A query without rows gives a null result, reported with no value.
+                Mee = result?.Mee,
+                Name = result?.Name,
                 DataType = queryConfig.DataType,
-                Value = result.Value,
+                Value = result?.Value,
                 CreationTimeStamp = DateTime.Now,
                 DatabaseVersion = appReporter.GetDatabaseVersion().ToString(),
                 DataPointServiceVersion = appVersion.Value,
