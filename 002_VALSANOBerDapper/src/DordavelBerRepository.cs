@@ -84,7 +84,8 @@ WHERE
 
     public string GetTaxNumber()
     {
-        return GetSqlConnection().ExecuteScalar<string>("SELECT AdoSzam FROM tCegadat");
+        using var connection = GetSqlConnection();
+        return connection.ExecuteScalar<string>("SELECT AdoSzam FROM tCegadat");
     }
 
     public bool IsAdminLoginLoginSuccess(string username, string password)

@@ -25,7 +25,8 @@ namespace VALSANO.ServerManager
         {
             // A null prefix becomes an empty string, so the pattern is just '%' and every database
             // on the server is listed.
-            return GetServerConnection().Query<string>("SELECT sd.name FROM sys.databases sd WHERE sd.name LIKE @prefix + '%'", new { prefix = prefix ?? string.Empty });
+            using var connection = GetServerConnection();
+            return connection.Query<string>("SELECT sd.name FROM sys.databases sd WHERE sd.name LIKE @prefix + '%'", new { prefix = prefix ?? string.Empty });
         }
 
         /// <inheritdoc/>

@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using VALSANO.Datapoint.Infrastructure;
 using VALSANO.ServerManager;
 using VALSANO.ServerManager.DordavelUgyvitel;
@@ -61,6 +62,28 @@ public class UgyvitelTests(FirebirdFixture firebird)
         {
             FirebirdFixture.Execute(connectionString, "DELETE FROM \"ExecutedUpdate\"");
             FirebirdFixture.Execute(connectionString, "UPDATE \"User\" SET \"Password\" = 'titok' WHERE \"Id\" = 1");
+        }
+    }
+
+    [Fact]
+    public void CloudServersAreReadFromACloudConfigTheUserMayNotWrite()
+    {
+        var appConfig = File.ReadAllText(DordavelUgyvitelConstants.AppConfigLocation);
+        File.WriteAllText(DordavelUgyvitelConstants.AppConfigLocation, appConfig.Replace("<EnvironmentType>0<", "<EnvironmentType>1<"));
+        File.WriteAllText(DordavelUgyvitelConstants.CloudConfigLocation,
+            @"<CloudConfig><InstanceList><DbInstance><InstanceName>GEP\SQLEXPRESS</InstanceName><DatabaseServerType>MSSQL</DatabaseServerType></DbInstance></InstanceList></CloudConfig>");
+        // Immutable, so that not even root may open it for writing.
+        Process.Start("chattr", ["+i", DordavelUgyvitelConstants.CloudConfigLocation]).WaitForExit();
+        try
+        {
+            var server = Assert.Single(new DordavelUgyvitelServerManager().GetDatabaseServers());
+            Assert.Equal((ServerType.MsSql, @"GEP\SQLEXPRESS"), (server.ServerType, server.GetServerName()));
+        }
+        finally
+        {
+            Process.Start("chattr", ["-i", DordavelUgyvitelConstants.CloudConfigLocation]).WaitForExit();
+            File.Delete(DordavelUgyvitelConstants.CloudConfigLocation);
+            File.WriteAllText(DordavelUgyvitelConstants.AppConfigLocation, appConfig);
         }
     }
 

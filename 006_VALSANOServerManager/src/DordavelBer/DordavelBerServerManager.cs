@@ -55,7 +55,7 @@ namespace VALSANO.ServerManager.DordavelBer
         public IEnumerable<IDbServer> GetDatabaseServers()
         {
             List<IDbServer> dbServers = new List<IDbServer>();
-            RegistryKey mainKey = Registry.LocalMachine.OpenSubKey(DordavelBerConsts.BerMsSqlRegKey);
+            using RegistryKey mainKey = Registry.LocalMachine.OpenSubKey(DordavelBerConsts.BerMsSqlRegKey);
             if(mainKey == null)
             {
                 return dbServers;
@@ -63,13 +63,14 @@ namespace VALSANO.ServerManager.DordavelBer
             string[] keys = mainKey.GetSubKeyNames();
             foreach (string key in keys)
             {
+                using RegistryKey subKey = mainKey.OpenSubKey(key);
                 // A missing value converts to 0 and is skipped as not set.
-                bool isSqlSet = Convert.ToBoolean(Convert.ToInt32(mainKey.OpenSubKey(key).GetValue("SQLBeállítva")));
+                bool isSqlSet = Convert.ToBoolean(Convert.ToInt32(subKey.GetValue("SQLBeállítva")));
                 if (!isSqlSet)
                 {
                     continue;
                 }
-                string servername = (mainKey.OpenSubKey(key).GetValue("SQLSzerverNév")).ToString();
+                string servername = (subKey.GetValue("SQLSzerverNév")).ToString();
                 dbServers.Add(CreateServer(ServerType.MsSql,servername));
             }
 

@@ -12,7 +12,7 @@ namespace VALSANO.ServerManager.Helpers
         {
             XmlSerializer serializer = new XmlSerializer(typeof(T));
             // Opening throws if the file is missing, so callers never see a null from here.
-            using (var fileStream = new FileStream(filePath, FileMode.Open))
+            using (var fileStream = new FileStream(filePath, FileMode.Open, FileAccess.Read))
             {
                 return (T)serializer.Deserialize(fileStream);
             }
