@@ -67,6 +67,8 @@ public class CustomerContact
     /// </summary>
     public virtual ICollection<CustomerBid> CustomerBid { get; set; } = new HashSet<CustomerBid>();
 
+    public virtual ICollection<CustomerContactSync> CustomerContactSync { get; set; } = new HashSet<CustomerContactSync>();
+
     public virtual ICollection<CustomerContract> CustomerContract { get; set; } = new HashSet<CustomerContract>();
 
     public virtual ICollection<CustomerDeliveryBill> CustomerDeliveryBill { get; set; } = new HashSet<CustomerDeliveryBill>();

@@ -15,5 +15,5 @@ public class CustomerContactSync
 
     public string WebshopId { get; set; }
 
-    public virtual CustomerContract CustomerContactNavigation { get; set; }
+    public virtual CustomerContact CustomerContactNavigation { get; set; }
 }

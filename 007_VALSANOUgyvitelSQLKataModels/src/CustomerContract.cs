@@ -112,8 +112,6 @@ public class CustomerContract
 
     public virtual VoucherSequence VoucherSequenceNavigation { get; set; }
 
-    public virtual ICollection<CustomerContactSync> CustomerContactSync { get; set; } = new HashSet<CustomerContactSync>();
-
     public virtual ICollection<CustomerContractDetail> CustomerContractDetail { get; set; } = new HashSet<CustomerContractDetail>();
 
     public virtual ICollection<CustomerContractRecurringEvents> CustomerContractRecurringEvents { get; set; } = new HashSet<CustomerContractRecurringEvents>();

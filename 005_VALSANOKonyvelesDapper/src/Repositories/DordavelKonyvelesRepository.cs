@@ -34,30 +34,35 @@ public class DordavelKonyvelesRepository : ICommonRepository
     public Guid GetDatabaseGuid()
     {
         const string sql = "SELECT ERTEK FROM BEALLITASOK where CIM = 'GUID' ";
-        var g = GetSqlConnection().ExecuteScalar<string>(sql);
+        using var connection = GetSqlConnection();
+        var g = connection.ExecuteScalar<string>(sql);
         return Guid.ParseExact(g, "N");
     }
     public Version GetDatabaseVersion()
     {
         const string sql = "SELECT ERTEK FROM BEALLITASOK where CIM = 'Build' ";
-        var g = GetSqlConnection().ExecuteScalar<int>(sql);
+        using var connection = GetSqlConnection();
+        var g = connection.ExecuteScalar<int>(sql);
         var version = new Version(1, 0, 1, g);
         return version;
     }
     public string GetCompanyName()
     {
         const string sql = "SELECT CEGNEV FROM EVEK WHERE ADATBAZIS = @databaseName";
-        return MasterDb.ExecuteScalar<string>(sql, new { databaseName = database.DatabaseName });
+        using var masterDb = MasterDb;
+        return masterDb.ExecuteScalar<string>(sql, new { databaseName = database.DatabaseName });
     }
     public string GetDatabaseYear()
     {
         const string sql = "SELECT EV FROM EVEK WHERE ADATBAZIS = @databaseName";
-        return MasterDb.ExecuteScalar<string>(sql, new { databaseName = database.DatabaseName });
+        using var masterDb = MasterDb;
+        return masterDb.ExecuteScalar<string>(sql, new { databaseName = database.DatabaseName });
     }
     public IEnumerable<string> GetProductNumbers()
     {
         const string sql = "SELECT TERMEKSZAM FROM CEGEK";
-        return MasterDb.Query<string>(sql);
+        using var masterDb = MasterDb;
+        return masterDb.Query<string>(sql);
     }
 
     public string GetTaxNumber()
@@ -65,7 +70,8 @@ public class DordavelKonyvelesRepository : ICommonRepository
         const string sql = "SELECT ERTEK FROM BEALLITASOK WHERE CIM = 'CégAdatok_Adószám'";
 
 
-        return GetSqlConnection().ExecuteScalar<string>(sql);
+        using var connection = GetSqlConnection();
+        return connection.ExecuteScalar<string>(sql);
     }
 
     public bool IsAdminLoginLoginSuccess(string username, string password)
@@ -79,6 +85,7 @@ public class DordavelKonyvelesRepository : ICommonRepository
 
         var passwordHash = BitConverter.ToString(hashBytes).Replace("-", "");
         const string sql = "SELECT 1 FROM FELHASZNALOK WHERE username = @username and password = @passwordHash";
-        return MasterDb.ExecuteScalar<bool>(sql, new { username = username, passwordHash = passwordHash });
+        using var masterDb = MasterDb;
+        return masterDb.ExecuteScalar<bool>(sql, new { username = username, passwordHash = passwordHash });
     }
 }
