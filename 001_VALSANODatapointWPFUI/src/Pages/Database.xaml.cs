@@ -113,9 +113,8 @@ namespace VALSANO.Datapoint.WPFUI.Pages
         }
 
         /// <summary>
-        /// The three branches map widths below 768 to 1 column, 768 to 991 to 3 columns, and above
-        /// 992 to 5 columns. A width of exactly 992 matches none of them, so the column count stays
-        /// unchanged.
+        /// The three branches map widths below 768 to 1 column, 768 to 991 to 3 columns, and 992 and
+        /// above to 5 columns.
         /// </summary>
         private void UniformGrid_SizeChanged(object sender, SizeChangedEventArgs e)
         {
@@ -130,7 +129,7 @@ namespace VALSANO.Datapoint.WPFUI.Pages
                 {
                     grid.Columns = 3;
                 }
-                else if (grid.ActualWidth > ResponsivityConsts.SM)
+                else if (grid.ActualWidth >= ResponsivityConsts.SM)
                 {
                     grid.Columns = 5;
                 }
@@ -165,6 +164,7 @@ namespace VALSANO.Datapoint.WPFUI.Pages
             {
                 try
                 {
+                    await UserHandler.AcquireTokenAsync();
                     await apiClient.ApiDatabaseInfosDeleteAsync(dbId);
                     
                     // remove integration

@@ -25,7 +25,6 @@ namespace VALSANO.Datapoint.WPFUI.Pages
         /// the service at once.
         /// </summary>
         public EventHandler? LoginSuccess;
-        CancellationToken cancelToken;
         CancellationTokenSource cancelTokenSource;
 
         public Window ParentWindow => Window.GetWindow(this);
@@ -44,11 +43,14 @@ namespace VALSANO.Datapoint.WPFUI.Pages
 
         /// <summary>
         /// Every exception is caught here, so this async void handler never rethrows and always
-        /// reaches HideProgress.
+        /// reaches HideProgress, unless a later sign-in has started since.
         /// </summary>
         private async void Button_Click(object sender, RoutedEventArgs e)
         {
             IPublicClientApplication application = Bootstrapper.GetService<IPublicClientApplication>();
+            // A fresh source per attempt, so the cancel button stops only the current sign-in, and
+            // a late end of an earlier attempt is judged by its own source.
+            var attempt = cancelTokenSource = new CancellationTokenSource();
             try
             {
                 this.ShowProgress("Bejelentkezés folyamatban");
@@ -71,24 +73,19 @@ namespace VALSANO.Datapoint.WPFUI.Pages
                 /* AcquireTokenInteractive */
 
 
-                cancelTokenSource = new CancellationTokenSource();
-                // A fresh source per attempt, so the cancel button stops only the current sign-in.
-                cancelToken = cancelTokenSource.Token;
-
-
                 // The window handle lets the sign-in parent itself to this window.
                 AuthenticationResult result = await application
                     .AcquireTokenInteractive(DatapointConsts.ApiScopes)
                     .WithUseEmbeddedWebView(false)
                     .WithSystemWebViewOptions(options)
                     .WithParentActivityOrWindow(new WindowInteropHelper(ParentWindow).Handle)
-                    .ExecuteAsync(cancelToken);
+                    .ExecuteAsync(attempt.Token);
 
 
 
                 // Cancel can land after the token arrives; checking here drops that result instead
                 // of signing in.
-                if (!cancelToken.IsCancellationRequested)
+                if (!attempt.IsCancellationRequested)
                 {
               
                     HttpClient client = Bootstrapper.GetService<HttpClient>();
@@ -113,7 +110,9 @@ namespace VALSANO.Datapoint.WPFUI.Pages
                 // Only unexpected errors reach the user as a message box.
                 CustomMessageBox.Show("Hiba", "Nem kezelt hiba történt bejelentkezés közben");
             }
-            this.HideProgress();
+            // A sign-in started since keeps its progress and cancel button.
+            if (attempt == cancelTokenSource)
+                this.HideProgress();
 
         }
         void ShowProgress(string text)

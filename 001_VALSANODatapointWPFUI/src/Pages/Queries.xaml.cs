@@ -6,6 +6,7 @@ using Microsoft.EntityFrameworkCore;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
+using VALSANO.Datapoint.WPFUI.Windows;
 
 namespace VALSANO.Datapoint.WPFUI.Pages
 {
@@ -24,10 +25,18 @@ namespace VALSANO.Datapoint.WPFUI.Pages
             ProgressRing.Visibility = Visibility.Visible;
             var grid = QueriesGrid;
 
-            // Only Id, Name and ProgramType are read, and they become the grid's only columns.
-            var x = await Bootstrapper.GetService<DatapointContext>().Queries.Select(x => new { x.Id, x.Name, x.ProgramType }).ToListAsync();
+            try
+            {
+                // Only Id, Name and ProgramType are read, and they become the grid's only columns.
+                var x = await Bootstrapper.GetService<DatapointContext>().Queries.Select(x => new { x.Id, x.Name, x.ProgramType }).ToListAsync();
 
-            grid.ItemsSource = x;
+                grid.ItemsSource = x;
+            }
+            catch (Exception ex)
+            {
+                Bootstrapper.GetService<Serilog.ILogger>().Error(ex, "Queries");
+                CustomMessageBox.ShowUnExpectedError();
+            }
 
             ProgressRing.Visibility = Visibility.Hidden;
 

@@ -3,6 +3,7 @@ using VALSANO.Datapoint.EntityFramewrork;
 using Microsoft.EntityFrameworkCore;
 using System.Windows;
 using System.Windows.Controls;
+using VALSANO.Datapoint.WPFUI.Windows;
 
 namespace VALSANO.Datapoint.WPFUI.Pages
 {
@@ -23,10 +24,18 @@ namespace VALSANO.Datapoint.WPFUI.Pages
             ProgressRing.Visibility = Visibility.Visible;
             var grid = ReportGrid;
 
-            // Whole report entities are loaded, so every mapped property becomes a grid column.
-            var data = await Bootstrapper.GetService<DatapointContext>().Reports.ToListAsync();
+            try
+            {
+                // Whole report entities are loaded, so every mapped property becomes a grid column.
+                var data = await Bootstrapper.GetService<DatapointContext>().Reports.ToListAsync();
 
-            grid.ItemsSource = data;
+                grid.ItemsSource = data;
+            }
+            catch (Exception ex)
+            {
+                Bootstrapper.GetService<Serilog.ILogger>().Error(ex, "Reports");
+                CustomMessageBox.ShowUnExpectedError();
+            }
 
             ProgressRing.Visibility = Visibility.Hidden;
 

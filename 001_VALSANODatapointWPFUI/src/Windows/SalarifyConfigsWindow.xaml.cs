@@ -46,7 +46,18 @@ public partial class SalarifyConfigsWindow
 		// Each row's buttons inherit that row's Company as their DataContext.
 		var company = ((FrameworkElement)sender).DataContext as Company;
 		var window = Bootstrapper.GetService<SalarifyConfigWindow>();
-		window.SetCompany(company.Id);
+		try
+		{
+			await window.SetCompany(company.Id);
+		}
+		catch (Exception ex)
+		{
+			// A token saved under another Windows user cannot be read back; the dialog is not
+			// opened half filled, so Save cannot overwrite the stored values.
+			Bootstrapper.GetService<Serilog.ILogger>().Error(ex, "SetCompany");
+			CustomMessageBox.ShowUnExpectedError();
+			return;
+		}
 		window.ShowDialog();
 		await LoadCompanies();
 	}
