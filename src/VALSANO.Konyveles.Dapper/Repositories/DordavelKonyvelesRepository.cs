@@ -35,16 +35,15 @@ public class DordavelKonyvelesRepository : ICommonRepository
     {
         const string sql = "SELECT ERTEK FROM BEALLITASOK where CIM = 'GUID' ";
         using var connection = GetSqlConnection();
-        var g = connection.ExecuteScalar<string>(sql);
-        return Guid.ParseExact(g, "N");
+        var guidText = connection.ExecuteScalar<string>(sql);
+        return Guid.ParseExact(guidText, "N");
     }
     public Version GetDatabaseVersion()
     {
         const string sql = "SELECT ERTEK FROM BEALLITASOK where CIM = 'Build' ";
         using var connection = GetSqlConnection();
-        var g = connection.ExecuteScalar<int>(sql);
-        var version = new Version(1, 0, 1, g);
-        return version;
+        var build = connection.ExecuteScalar<int>(sql);
+        return new Version(1, 0, 1, build);
     }
     public string GetCompanyName()
     {
@@ -86,6 +85,6 @@ public class DordavelKonyvelesRepository : ICommonRepository
         var passwordHash = BitConverter.ToString(hashBytes).Replace("-", "");
         const string sql = "SELECT 1 FROM FELHASZNALOK WHERE username = @username and password = @passwordHash";
         using var masterDb = MasterDb;
-        return masterDb.ExecuteScalar<bool>(sql, new { username = username, passwordHash = passwordHash });
+        return masterDb.ExecuteScalar<bool>(sql, new { username, passwordHash });
     }
 }
