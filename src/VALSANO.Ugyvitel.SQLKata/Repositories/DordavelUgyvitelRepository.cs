@@ -52,14 +52,14 @@ namespace VALSANO.Ugyvitel.SQLKata.Repositories
 
         public Guid GetDatabaseGuid()
         {
-            var versionText = this.GetQueryFactory().Query("DatabaseGUID").Select("GUID").FirstOrDefault<string>();
+            var guidText = this.GetQueryFactory().Query("DatabaseGUID").Select("GUID").FirstOrDefault<string>();
 
-            if (string.IsNullOrEmpty(versionText))
+            if (string.IsNullOrEmpty(guidText))
             {
                 throw new System.Exception("Failed to read database GUID");
             }
 
-            return Guid.Parse(versionText);
+            return Guid.Parse(guidText);
         }
 
         public string GetCompanyName()
