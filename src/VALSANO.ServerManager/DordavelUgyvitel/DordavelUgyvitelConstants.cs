@@ -21,6 +21,6 @@ namespace VALSANO.ServerManager.DordavelUgyvitel
 
         public const string CloudConfigLocation = @"C:/ProgramData/VALSANO/cloudconfig.xml";
 
-        public const string Fbclinet = @"C:/ProgramData/VALSANO/FbDatabasesServer/fbclient.dll";
+        public const string FbClient = @"C:/ProgramData/VALSANO/FbDatabasesServer/fbclient.dll";
     }
 }

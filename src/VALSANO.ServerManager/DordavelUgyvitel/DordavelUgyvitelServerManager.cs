@@ -102,7 +102,7 @@ namespace VALSANO.ServerManager.DordavelUgyvitel
             connectionStringBuilder.Password = password == null ? "<firebird-password>" : password;
             // Pooling is off, so each connection is opened fresh.
             connectionStringBuilder.Pooling = false;
-            connectionStringBuilder.ClientLibrary = DordavelUgyvitelConstants.Fbclinet;
+            connectionStringBuilder.ClientLibrary = DordavelUgyvitelConstants.FbClient;
             return connectionStringBuilder.ConnectionString;
         }
 

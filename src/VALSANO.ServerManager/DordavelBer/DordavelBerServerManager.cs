@@ -70,7 +70,7 @@ namespace VALSANO.ServerManager.DordavelBer
                 {
                     continue;
                 }
-                string servername = (subKey.GetValue("SQLSzerverNév")).ToString();
+                string servername = subKey.GetValue("SQLSzerverNév").ToString();
                 dbServers.Add(CreateServer(ServerType.MsSql,servername));
             }
 
