@@ -2,7 +2,7 @@ using System.Data;
 using System.Data.SqlClient;
 using Dapper;
 using Newtonsoft.Json;
-using SharedLibary.Contarcts.Advance;
+using SharedLibary.Contracts.Advance;
 using SharedLibary.Models;
 
 namespace GarveZa.Services

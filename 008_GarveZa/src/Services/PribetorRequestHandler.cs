@@ -1,5 +1,5 @@
 using Newtonsoft.Json;
-using SharedLibary.Contarcts.Basic;
+using SharedLibary.Contracts.Basic;
 using SharedLibary.Models;
 using System.Data.SqlClient;
 using Salarify.EntityFramework.Models;

@@ -1,4 +1,4 @@
-namespace SharedLibary.Contarcts.Messages.Contents
+namespace SharedLibary.Contracts.Messages.Contents
 {
     /// <summary>
     /// Advance payment details inside a message Content.

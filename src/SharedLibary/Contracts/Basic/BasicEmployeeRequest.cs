@@ -1,4 +1,4 @@
-namespace SharedLibary.Contarcts.Basic
+namespace SharedLibary.Contracts.Basic
 {
     /// <summary>
     /// Lookup of an employee by company and tax number.

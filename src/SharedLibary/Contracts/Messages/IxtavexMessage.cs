@@ -1,6 +1,6 @@
 using SharedLibary.Enums;
 
-namespace SharedLibary.Contarcts.Messages
+namespace SharedLibary.Contracts.Messages
 {
     /// <summary>
     /// Queue message; Type decides what shape Content has.

@@ -1,6 +1,6 @@
 using System;
 
-namespace SharedLibary.Contarcts.Payroll
+namespace SharedLibary.Contracts.Payroll
 {
     /// <summary>
     /// Payroll result; the wage amounts are strings.

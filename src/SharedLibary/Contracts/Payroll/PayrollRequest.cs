@@ -1,7 +1,7 @@
 using SharedLibary.Models;
 using System;
 
-namespace SharedLibary.Contarcts.Payroll
+namespace SharedLibary.Contracts.Payroll
 {
     /// <summary>
     /// Payroll query for one tax number over a date range, carrying company credentials.

@@ -1,4 +1,4 @@
-namespace SharedLibary.Contarcts.Advance
+namespace SharedLibary.Contracts.Advance
 {
     /// <summary>
     /// Advance request; Amount is a whole number and the dates are strings with no fixed format.

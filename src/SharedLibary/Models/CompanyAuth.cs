@@ -1,4 +1,3 @@
-using Azure;
 using System;
 using Azure;
 using Azure.Data.Tables;

@@ -1,4 +1,4 @@
-namespace SharedLibary.Contarcts.Basic
+namespace SharedLibary.Contracts.Basic
 {
     /// <summary>
     /// Basic employee data sent back to the caller.
