@@ -82,7 +82,7 @@ namespace VALSANO.Datapoint.Application.Services.Reporters
             var authenticatorResult = await datapointApiClient.ApiServiceAuthenticateAsync(integration.ApiKey);
             var token = authenticatorResult.Value;
 
-            return DatapointClientHelper.CreateDatapointClient("YOUR_API_KEY", workerSettings.DatapointAPIUrl, token, integration.DatabaseInfoId);
+            return DatapointClientHelper.CreateDatapointClient(DatapointConstants.Apikey, workerSettings.DatapointAPIUrl, token, integration.DatabaseInfoId);
         }
 
         private List<DataPointQueryResult> ExecuteQueries()
@@ -217,12 +217,12 @@ namespace VALSANO.Datapoint.Application.Services.Reporters
                 logger.Information($"Up-To-Date query results count: {upToDateQueryResults.Count}");
                 // Only data types are sent for unchanged results; the server is told they are
                 // still current without resending data.
-                var updatodateTypes = new UpToDateDataDtoV1
+                var upToDateTypes = new UpToDateDataDtoV1
                 {
                     UpToDateDataTypes = upToDateQueryResults.Select(y => y.DataType.Value).ToArray()
                 };
-                await authorizedDatapointClient.AdatpontcollectUpdatedatesAsync(integration.DatabaseInfoId, updatodateTypes);
-                UpdateUpToDateDatasDateInDatabase(updatodateTypes);
+                await authorizedDatapointClient.AdatpontcollectUpdatedatesAsync(integration.DatabaseInfoId, upToDateTypes);
+                UpdateUpToDateDatasDateInDatabase(upToDateTypes);
             }
         }
 

@@ -55,16 +55,16 @@ namespace VALSANO.Datapoint.Application.Services
                 {
                     // Company name, year and GUID are read from each database while the cache
                     // entry is built, so a slow database delays the whole load.
-                    var companyCompanyRepository = database.GetDatabaseInfoRepository();
+                    var commonRepository = database.GetDatabaseInfoRepository();
                     return new DatabaseCache
                     {
                         Host = database.Server.GetServerName(),
                         DatabaseName = database.DatabaseName,
                         ServerType = database.ServerType,
                         ApplicationType = database.GetApplicationType(),
-                        CompanyName = companyCompanyRepository.GetCompanyName(),
-                        Year = companyCompanyRepository.GetDatabaseYear()?.ToString(),
-                        DatabaseGuid = companyCompanyRepository.GetDatabaseGuid()
+                        CompanyName = commonRepository.GetCompanyName(),
+                        Year = commonRepository.GetDatabaseYear()?.ToString(),
+                        DatabaseGuid = commonRepository.GetDatabaseGuid()
                     };
                 });
             },
