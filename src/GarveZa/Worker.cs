@@ -20,7 +20,7 @@ namespace GarveZa
     {
         private readonly PribetorOptions _pribetorOptions;
         private readonly IDbContextFactory<SalarifyDbContext> _dbContextFactory;
-        public ILogger _logger { get; set; }
+        private readonly ILogger<Worker> _logger;
 
         public Worker(
             ILogger<Worker> logger,
@@ -47,8 +47,8 @@ namespace GarveZa
             
             // Migrations are applied before any Companies query so that the table exists on first
             // start.
-            using (var pribetorDbContext = _dbContextFactory.CreateDbContext())
-                pribetorDbContext.Database.Migrate();
+            using (var salarifyDbContext = _dbContextFactory.CreateDbContext())
+                salarifyDbContext.Database.Migrate();
             HubConnection? connection = null;
             try
             {
@@ -95,7 +95,6 @@ namespace GarveZa
             // subscribes again.
             connection.Reconnected += async (a) =>
             {
-                var companies = GetCompanies();
                 await SubscribeCompanies(connection);
             };
                 
@@ -132,8 +131,8 @@ namespace GarveZa
 
         private List<Company> GetCompanies()
         {
-            using var pribetorDbContext = _dbContextFactory.CreateDbContext();
-            return pribetorDbContext.Companies.ToList();
+            using var salarifyDbContext = _dbContextFactory.CreateDbContext();
+            return salarifyDbContext.Companies.ToList();
         }
 
         private async Task SubscribeCompanies(HubConnection connection)
@@ -241,7 +240,7 @@ namespace GarveZa
 
         private async Task<PribetorClient> CreatePribetorClientForCompanyAsync(Company company)
         {
-            HttpClient baseHttpClient = CreateBeseHttpClient();
+            HttpClient baseHttpClient = CreateBaseHttpClient();
             using var pribetorClient = new PribetorClient(_pribetorOptions.BaseUrl, baseHttpClient);
             // ServiceToken holds the API key encrypted with DPAPI at machine scope, so it can only
             // be decrypted on the machine that encrypted it.
@@ -254,12 +253,12 @@ namespace GarveZa
                 CompanyId = company.CompanyId,
             });
 
-            var httpClient = CreateBeseHttpClient();
+            var httpClient = CreateBaseHttpClient();
             httpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
             return new PribetorClient(_pribetorOptions.BaseUrl, httpClient);
         }
 
-        private HttpClient CreateBeseHttpClient()
+        private HttpClient CreateBaseHttpClient()
         {
             var baseHttpClient = new HttpClient();
             baseHttpClient.DefaultRequestHeaders.Add("Subscription-Key", _pribetorOptions.SubscriptionKey);
