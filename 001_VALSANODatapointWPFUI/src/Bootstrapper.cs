@@ -1,7 +1,7 @@
 using Autofac;
 using CommandLine;
 using VALSANO.Datapoint.Client;
-using VALSANO.Datapoint.EntityFramewrork;
+using VALSANO.Datapoint.EntityFramework;
 using VALSANO.Datapoint.WPFUI.Services;
 using VALSANO.Datapoint.WPFUI.Windows;
 using VALSANO.ServerManager.DordavelBer;

@@ -1,5 +1,5 @@
 using Microsoft.EntityFrameworkCore;
-using VALSANO.Datapoint.EntityFramewrork;
+using VALSANO.Datapoint.EntityFramework;
 
 namespace VALSANO.Tests;
 

@@ -3,7 +3,7 @@ using Serilog.Core;
 using Serilog.Events;
 using VALSANO.Datapoint.Application;
 using VALSANO.Datapoint.Domains;
-using VALSANO.Datapoint.EntityFramewrork;
+using VALSANO.Datapoint.EntityFramework;
 using VALSANO.Datapoint.Service;
 
 namespace VALSANO.Tests;

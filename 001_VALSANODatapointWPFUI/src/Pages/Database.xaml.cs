@@ -17,7 +17,7 @@ using VALSANO.Datapoint.Infrastructure;
 using VALSANO.Datapoint.Application.Extensions;
 using VALSANO.Datapoint.Domains;
 using Microsoft.EntityFrameworkCore;
-using VALSANO.Datapoint.EntityFramewrork;
+using VALSANO.Datapoint.EntityFramework;
 using System.Linq.Expressions;
 using Serilog;
 

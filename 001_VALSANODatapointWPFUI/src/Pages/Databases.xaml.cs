@@ -20,7 +20,7 @@ using Serilog;
 using VALSANO.Datapoint.Infrastructure;
 using VALSANO.Datapoint.Domains;
 using Microsoft.EntityFrameworkCore;
-using VALSANO.Datapoint.EntityFramewrork;
+using VALSANO.Datapoint.EntityFramework;
 using VALSANO.Datapoint.WPFUI.Resources.Localization;
 using System.Security.Cryptography;
 using ProgramType = VALSANO.Datapoint.Client.ProgramType;

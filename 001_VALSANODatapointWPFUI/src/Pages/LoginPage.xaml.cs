@@ -1,5 +1,5 @@
 using Autofac;
-using VALSANO.Datapoint.EntityFramewrork;
+using VALSANO.Datapoint.EntityFramework;
 using VALSANO.Datapoint.WPFUI;
 using VALSANO.Datapoint.WPFUI.Windows;
 using Microsoft.Identity.Client;

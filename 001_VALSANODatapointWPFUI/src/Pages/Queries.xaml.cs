@@ -1,7 +1,7 @@
 using Autofac;
 using EasyCaching.Core;
 using VALSANO.Datapoint.Domains;
-using VALSANO.Datapoint.EntityFramewrork;
+using VALSANO.Datapoint.EntityFramework;
 using Microsoft.EntityFrameworkCore;
 using System.Linq;
 using System.Windows;

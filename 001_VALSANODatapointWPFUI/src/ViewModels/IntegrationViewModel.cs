@@ -5,7 +5,7 @@ using CommunityToolkit.Mvvm.Input;
 using System.Collections.ObjectModel;
 using VALSANO.Datapoint.WPFUI.Windows;
 using VALSANO.Datapoint.Client;
-using VALSANO.Datapoint.EntityFramewrork;
+using VALSANO.Datapoint.EntityFramework;
 using Serilog;
 
 namespace VALSANO.Datapoint.WPFUI.ViewModels;

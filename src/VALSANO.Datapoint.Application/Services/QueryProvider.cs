@@ -1,5 +1,5 @@
 using VALSANO.Datapoint.Domains;
-using VALSANO.Datapoint.EntityFramewrork;
+using VALSANO.Datapoint.EntityFramework;
 
 namespace VALSANO.Datapoint.Application.Services
 {

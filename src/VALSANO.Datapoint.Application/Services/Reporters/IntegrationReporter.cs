@@ -1,5 +1,5 @@
 using VALSANO.Datapoint.Client;
-using VALSANO.Datapoint.EntityFramewrork;
+using VALSANO.Datapoint.EntityFramework;
 using VALSANO.Datapoint.Domains;
 using VALSANO.ServerManager;
 using VALSANO.ServerManager.DordavelBer;

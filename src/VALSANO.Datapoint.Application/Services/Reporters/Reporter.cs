@@ -1,7 +1,7 @@
 using System.Diagnostics;
 using VALSANO.Datapoint.Client;
 using VALSANO.Datapoint.Domains;
-using VALSANO.Datapoint.EntityFramewrork;
+using VALSANO.Datapoint.EntityFramework;
 using VALSANO.ServerManager;
 using VALSANO.ServerManager.DordavelBer;
 using VALSANO.ServerManager.DordavelKonyveles;

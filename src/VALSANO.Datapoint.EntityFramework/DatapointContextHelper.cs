@@ -1,6 +1,6 @@
 using VALSANO.Datapoint.Domains;
 
-namespace VALSANO.Datapoint.EntityFramewrork;
+namespace VALSANO.Datapoint.EntityFramework;
 
 public static class DatapointContextHelper
 {

@@ -1,7 +1,7 @@
 using VALSANO.Datapoint.Application;
 using VALSANO.Datapoint.Application.Services;
 using VALSANO.Datapoint.Application.Services.Reporters;
-using VALSANO.Datapoint.EntityFramewrork;
+using VALSANO.Datapoint.EntityFramework;
 using Serilog;
 
 namespace VALSANO.Datapoint.Service;

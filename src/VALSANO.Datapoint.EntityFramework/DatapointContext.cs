@@ -1,7 +1,7 @@
 using Microsoft.EntityFrameworkCore;
 using VALSANO.Datapoint.Domains;
 
-namespace VALSANO.Datapoint.EntityFramewrork;
+namespace VALSANO.Datapoint.EntityFramework;
 
 /// <summary>
 /// The local store that the desktop program and the reporting service share.
