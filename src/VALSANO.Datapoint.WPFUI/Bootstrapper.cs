@@ -101,8 +101,8 @@ namespace VALSANO.Datapoint.WPFUI
                 // always usable; it resolves under the machine-wide program data folder, shared by
                 // all users.
                 var baseDir = Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"Salarify\databases")).FullName;
-                var dbPath = System.IO.Path.Combine(baseDir, @"salarify.db");
-                var connString = string.Format($"Data Source={dbPath};");
+                var dbPath = Path.Combine(baseDir, @"salarify.db");
+                var connString = $"Data Source={dbPath};";
                 optionsBuilder.UseSqlite(connString);
                 return new SalarifyDbContext(optionsBuilder.Options);
             }).InstancePerLifetimeScope();
@@ -153,7 +153,7 @@ namespace VALSANO.Datapoint.WPFUI
             // Runs at startup after the container is built; the Salarify database is brought to
             // the latest migration each launch.
             DatapointContextHelper.InitDatabase(GetService<DatapointContext>());
-            ((DbContext)Bootstrapper.GetService<SalarifyDbContext>()).Database.Migrate();
+            Bootstrapper.GetService<SalarifyDbContext>().Database.Migrate();
         }
 
         /// <summary>

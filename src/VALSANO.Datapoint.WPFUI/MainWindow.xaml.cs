@@ -25,10 +25,10 @@ namespace VALSANO.Datapoint.WPFUI
         {
             InitializeComponent();
 
-            var thService = new ThemeService();
+            var themeService = new ThemeService();
             // The theme follows the system theme with a Mica backdrop, and the accent follows the
             // system accent.
-            Wpf.Ui.Appearance.Theme.Apply(thService.GetSystemTheme(), Wpf.Ui.Appearance.BackgroundType.Mica, true, false);
+            Wpf.Ui.Appearance.Theme.Apply(themeService.GetSystemTheme(), Wpf.Ui.Appearance.BackgroundType.Mica, true, false);
             Wpf.Ui.Appearance.Accent.ApplySystemAccent();
             AppsList.ItemsSource = apps;
 

@@ -67,18 +67,18 @@ namespace VALSANO.Datapoint.WPFUI.Pages
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            var dialgoProvider = Bootstrapper.GetService<DialogProvider>();
-            dialgoProvider.SetDialogProviderWindow(this);
+            var dialogProvider = Bootstrapper.GetService<DialogProvider>();
+            dialogProvider.SetDialogProviderWindow(this);
             // The invited integration is taken from the clicked control's DataContext. The
             // invitation list is reloaded after the dialog closes.
             var invitationUC = new InvitationUC() { DataContext = new InvitationViewModel((sender as Control).DataContext as IntegrationViewModel), Width = 500 };
             invitationUC.InvitationClose += async (object s, EventArgs c) =>
             {
-                dialgoProvider.CloseModal();
+                dialogProvider.CloseModal();
 
                 await LoadInvitationsAsync();
             };
-            dialgoProvider.ShowDialog(invitationUC);
+            dialogProvider.ShowDialog(invitationUC);
         }
 
         private async Task DeleteInvitationAsync(GuestAccess guestAccess)
@@ -98,14 +98,14 @@ namespace VALSANO.Datapoint.WPFUI.Pages
 
         private async void DeleteInvitation_Button_ClickAsync(object sender, RoutedEventArgs e)
         {
-            var result = (sender as System.Windows.Controls.Button).DataContext as GuestAccessViewModel;
+            var guestAccessViewModel = (sender as System.Windows.Controls.Button).DataContext as GuestAccessViewModel;
 
             var confirmdelete = CustomMessageBox.ShowConfirmationMessageBox(
                             "Meghívó törlése",
-                            $"Biztosan törölni kívánja {result.GuestAccess.Name} meghívóját?");
+                            $"Biztosan törölni kívánja {guestAccessViewModel.GuestAccess.Name} meghívóját?");
             if (confirmdelete)
             {
-                await DeleteInvitationAsync(result.GuestAccess);
+                await DeleteInvitationAsync(guestAccessViewModel.GuestAccess);
                 // Reloads whether or not the delete succeeded, because DeleteInvitationAsync
                 // swallows its errors.
                 await LoadInvitationsAsync();

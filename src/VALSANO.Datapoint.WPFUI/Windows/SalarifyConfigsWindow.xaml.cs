@@ -36,7 +36,7 @@ public partial class SalarifyConfigsWindow
 		await LoadCompanies();
 	}
 
-	private async void RefresMenuItem_Click(object sender, RoutedEventArgs e)
+	private async void RefreshMenuItem_Click(object sender, RoutedEventArgs e)
 	{
 		await LoadCompanies();
 	}

@@ -93,10 +93,10 @@ namespace VALSANO.Datapoint.WPFUI.Pages
         private bool UserFilter(object item)
         {
             var i = (item as IntegrationViewModel).Integration;
-            if (string.IsNullOrEmpty(this.SerchTextBox.Text))
+            if (string.IsNullOrEmpty(this.SearchTextBox.Text))
                 return true;
             else
-                return (i.CompanyName + i.Year.ToString() + i.Instance + i.DatabaseName).Contains(this.SerchTextBox.Text, StringComparison.OrdinalIgnoreCase);
+                return (i.CompanyName + i.Year.ToString() + i.Instance + i.DatabaseName).Contains(this.SearchTextBox.Text, StringComparison.OrdinalIgnoreCase);
         }
 
         /// <summary>
@@ -121,11 +121,11 @@ namespace VALSANO.Datapoint.WPFUI.Pages
 
         private void InvitationButton_Click(object sender, RoutedEventArgs e)
         {
-            var dialgoProvider = Bootstrapper.GetService<DialogProvider>();
-            dialgoProvider.SetDialogProviderWindow(this);
+            var dialogProvider = Bootstrapper.GetService<DialogProvider>();
+            dialogProvider.SetDialogProviderWindow(this);
             var invitationUC = new InvitationUC() { DataContext = new InvitationViewModel((sender as Control).DataContext as IntegrationViewModel), Width = 500 };
-            invitationUC.InvitationClose += (object s, EventArgs c) => { dialgoProvider.CloseModal(); };
-            dialgoProvider.ShowDialog(invitationUC);
+            invitationUC.InvitationClose += (object s, EventArgs c) => { dialogProvider.CloseModal(); };
+            dialogProvider.ShowDialog(invitationUC);
         }
 
         /// <summary>
@@ -271,7 +271,7 @@ namespace VALSANO.Datapoint.WPFUI.Pages
             else throw new Exception("Missing programtype");
         }
 
-        private void SerchTextBox_TextChanged(object sender, TextChangedEventArgs e)
+        private void SearchTextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
             var view = CollectionViewSource.GetDefaultView(this.databasesItemsControl.ItemsSource);
             view.Refresh();

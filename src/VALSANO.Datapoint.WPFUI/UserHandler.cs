@@ -21,14 +21,14 @@ namespace VALSANO.Datapoint.WPFUI
         /// </summary>
         public static async Task<bool> AcquireTokenAsync()
         {
-            var _client = Bootstrapper.GetService<IPublicClientApplication>();
+            var client = Bootstrapper.GetService<IPublicClientApplication>();
             var logger = Bootstrapper.GetService<ILogger>();
-            var accounts = await _client.GetAccountsAsync(DatapointConsts.PolicySignUpSignIn);
+            var accounts = await client.GetAccountsAsync(DatapointConsts.PolicySignUpSignIn);
             try
             {
                 // With no cached account, FirstOrDefault passes null and silent acquisition fails,
                 // which leads to the shutdown below.
-                var result = await _client.AcquireTokenSilent(DatapointConsts.ApiScopes, accounts.FirstOrDefault()).ExecuteAsync();
+                var result = await client.AcquireTokenSilent(DatapointConsts.ApiScopes, accounts.FirstOrDefault()).ExecuteAsync();
                 var http = Bootstrapper.GetService<HttpClient>();
                 http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", result.AccessToken);
             }

@@ -63,8 +63,8 @@ namespace VALSANO.Datapoint.WPFUI
 
         private void AboutMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            var dialog=Bootstrapper.GetService<DialogProvider>();
-            dialog.ShowDialog(new AboutUC());
+            var dialogProvider = Bootstrapper.GetService<DialogProvider>();
+            dialogProvider.ShowDialog(new AboutUC());
         }
     }
 }

@@ -23,14 +23,10 @@ namespace VALSANO.Datapoint.WPFUI.Pages
             // Loaded fires each time the page is shown, so old rows are cleared before reloading.
             QueriesGrid.ItemsSource = null;
             ProgressRing.Visibility = Visibility.Visible;
-            var grid = QueriesGrid;
-
             try
             {
                 // Only Id, Name and ProgramType are read, and they become the grid's only columns.
-                var x = await Bootstrapper.GetService<DatapointContext>().Queries.Select(x => new { x.Id, x.Name, x.ProgramType }).ToListAsync();
-
-                grid.ItemsSource = x;
+                QueriesGrid.ItemsSource = await Bootstrapper.GetService<DatapointContext>().Queries.Select(x => new { x.Id, x.Name, x.ProgramType }).ToListAsync();
             }
             catch (Exception ex)
             {

@@ -22,14 +22,10 @@ namespace VALSANO.Datapoint.WPFUI.Pages
         {
             ReportGrid.ItemsSource = null;
             ProgressRing.Visibility = Visibility.Visible;
-            var grid = ReportGrid;
-
             try
             {
                 // Whole report entities are loaded, so every mapped property becomes a grid column.
-                var data = await Bootstrapper.GetService<DatapointContext>().Reports.ToListAsync();
-
-                grid.ItemsSource = data;
+                ReportGrid.ItemsSource = await Bootstrapper.GetService<DatapointContext>().Reports.ToListAsync();
             }
             catch (Exception ex)
             {
