@@ -88,7 +88,7 @@ WHERE
         return connection.ExecuteScalar<string>("SELECT AdoSzam FROM tCegadat");
     }
 
-    public bool IsAdminLoginLoginSuccess(string username, string password)
+    public bool IsAdminLoginSuccess(string username, string password)
     {
         if (username != "Rendszergazda") return false;
         

@@ -17,5 +17,5 @@ public interface ICommonRepository
 
     string GetTaxNumber();
 
-    bool IsAdminLoginLoginSuccess(string username, string password);
+    bool IsAdminLoginSuccess(string username, string password);
 }

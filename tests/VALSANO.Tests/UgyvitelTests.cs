@@ -46,17 +46,17 @@ public class UgyvitelTests(FirebirdFixture firebird)
         var repository = new DordavelUgyvitelRepository(CompanyDatabase());
         var connectionString = firebird.Server.GetDbConnectionString(firebird.CompanyDatabase);
 
-        Assert.True(repository.IsAdminLoginLoginSuccess("admin", "titok"));
-        Assert.False(repository.IsAdminLoginLoginSuccess("admin", "rossz"));
-        Assert.False(repository.IsAdminLoginLoginSuccess("user", "titok"));
+        Assert.True(repository.IsAdminLoginSuccess("admin", "titok"));
+        Assert.False(repository.IsAdminLoginSuccess("admin", "rossz"));
+        Assert.False(repository.IsAdminLoginSuccess("user", "titok"));
 
         FirebirdFixture.Execute(connectionString, "INSERT INTO \"ExecutedUpdate\" VALUES (1, 'B45EB61199CC4DA0A00604B8E976052D')");
         FirebirdFixture.Execute(connectionString, "UPDATE \"User\" SET \"Password\" = @hash WHERE \"Id\" = 1",
             new { hash = DordavelUgyvitelRepository.GenerateSHA512Hash("titok", "só") });
         try
         {
-            Assert.True(repository.IsAdminLoginLoginSuccess("admin", "titok"));
-            Assert.False(repository.IsAdminLoginLoginSuccess("admin", "rossz"));
+            Assert.True(repository.IsAdminLoginSuccess("admin", "titok"));
+            Assert.False(repository.IsAdminLoginSuccess("admin", "rossz"));
         }
         finally
         {

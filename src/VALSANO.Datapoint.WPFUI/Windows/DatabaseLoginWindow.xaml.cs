@@ -31,7 +31,7 @@ public partial class DatabaseLoginWindow
 	{
 		try
 		{
-			if (viewModel.Database.GetDatabaseInfoRepository().IsAdminLoginLoginSuccess(UserNameTextBox.Text, PasswordBox.Password))
+			if (viewModel.Database.GetDatabaseInfoRepository().IsAdminLoginSuccess(UserNameTextBox.Text, PasswordBox.Password))
 			{
 				DialogResult = true;
 				return;

@@ -73,7 +73,7 @@ public class DordavelKonyvelesRepository : ICommonRepository
         return connection.ExecuteScalar<string>(sql);
     }
 
-    public bool IsAdminLoginLoginSuccess(string username, string password)
+    public bool IsAdminLoginSuccess(string username, string password)
     {
 
         if (username != "Rendszergazda")

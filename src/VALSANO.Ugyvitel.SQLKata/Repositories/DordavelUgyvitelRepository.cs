@@ -90,7 +90,7 @@ namespace VALSANO.Ugyvitel.SQLKata.Repositories
             return null;
         }
 
-        public bool IsAdminLoginLoginSuccess(string username, string password)
+        public bool IsAdminLoginSuccess(string username, string password)
         {
             var queryFactory = this.GetQueryFactory();
             var query = queryFactory.Query(nameof(User))
