@@ -72,8 +72,7 @@ namespace GarveZa.Services
                     Deductions = deductions.ToArray(),
                 };
 
-                var str = JsonConvert.SerializeObject(response);
-                requestEntity.Response = str;
+                requestEntity.Response = JsonConvert.SerializeObject(response);
                 requestEntity.Status = Status.Done;
                 await this.pribetorClient.MessagesAsync(requestEntity);
 
@@ -125,8 +124,7 @@ namespace GarveZa.Services
                     IncomeData = incomeData,
                 };
 
-                var str = JsonConvert.SerializeObject(response);
-                requestEntity.Response = str;
+                requestEntity.Response = JsonConvert.SerializeObject(response);
                 requestEntity.Status = Status.Done;
                 await this.pribetorClient.MessagesAsync(requestEntity);
 
