@@ -125,9 +125,7 @@ namespace VALSANO.Ugyvitel.SQLKata.Repositories
             var sha512Hasher = SHA512.Create();
             var hashedDataBytes = sha512Hasher.ComputeHash(encoder.GetBytes(message));
 
-            var hashed = BitConverter.ToString(hashedDataBytes).Replace("-", "");
-
-            return hashed;
+            return BitConverter.ToString(hashedDataBytes).Replace("-", "");
         }
     }
 }
