@@ -9,16 +9,13 @@ namespace VALSANO.Datapoint.WPFUI.Helpers
         /// </summary>
         public static string ApplicationTypeImagePath(ApplicationType applicationType)
         {
-            var path = applicationType switch
+            return applicationType switch
             {
                 ApplicationType.Ugyvitel => "/images/ugyvitel.png",
                 ApplicationType.Konyveles => "/images/konyveles.png",
                 ApplicationType.Ber => "/images/ber.png",
                 _ => "",
             };
-
-
-            return path;
         }
     }
 }
