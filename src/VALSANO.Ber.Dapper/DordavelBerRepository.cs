@@ -7,6 +7,7 @@ using System.Text;
 using Dapper;
 using VALSANO.Datapoint.Infrastructure;
 using VALSANO.ServerManager;
+using VALSANO.ServerManager.DordavelBer;
 
 // ReSharper disable once CheckNamespace
 namespace VALSANO.Ber.Dapper;
@@ -20,7 +21,7 @@ public class DordavelBerRepository : ICommonRepository
         return new SqlConnection(database.ConnectionString);
     }
     
-    public IDbConnection MasterDb => database.Server.GetDbConnection("ber32_rendszer");
+    public IDbConnection MasterDb => database.Server.GetDbConnection(DordavelBerConsts.SystemDbName);
 
     public DordavelBerRepository(IDatabase database)
     {
