@@ -1,6 +1,7 @@
 using Dapper;
 using VALSANO.Datapoint.Infrastructure;
 using VALSANO.ServerManager;
+using VALSANO.ServerManager.DordavelKonyveles;
 using System.Data.SqlClient;
 
 namespace VALSANO.Konyveles.Dapper.Repositories;
@@ -18,7 +19,7 @@ public class DordavelKonyvelesRepository : ICommonRepository
     public System.Data.IDbConnection MasterDb {
         get {
             return database.Server.GetDbConnection(
-                "fok32_rendszer"
+                DordavelKonyvelesConsts.SystemDbName
                 , null
                 , null
             );
